@@ -1,0 +1,10 @@
+namespace Hedgehog.Core.Interfaces
+{
+	/// <summary>
+	/// Reports unsaved changes.
+	/// </summary>
+	public interface IIsDirty
+	{
+		bool IsDirty { get; }
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Hedgehog.Core.Interfaces
+{
+    public interface IVerifyPasswordService
+    {
+        /// <summary>
+        /// Returns whether the password matches the user; the token lets callers abandon a slow
+        /// check.
+        /// </summary>
+        Task<bool> VerifyPasswordAsync(Guid userId, string password, CancellationToken cancellationToken);
+    }
+}

@@ -1,0 +1,13 @@
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Hedgehog.Core.Interfaces
+{
+    public interface IWorkItem
+    {
+        /// <summary>
+        /// The returned number is the work's result; cancellation arrives through the token.
+        /// </summary>
+        Task<int> ExecuteAsync(CancellationToken cancellationToken);
+    }
+}
