@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 
 using Hedgehog.Resources;
+using Hedgehog.Shared;
 using Hedgehog.Resources.ComponentModel;
 
 namespace Hedgehog.Core.Enums

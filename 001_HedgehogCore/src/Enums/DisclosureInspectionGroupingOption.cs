@@ -2,6 +2,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Hedgehog.Resources;
+using Hedgehog.Shared;
 using System.ComponentModel.DataAnnotations;
 
 namespace Hedgehog.Core.Enums

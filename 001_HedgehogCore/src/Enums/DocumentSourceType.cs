@@ -1,6 +1,7 @@
 using System.Runtime.Serialization;
 
 using Hedgehog.Resources;
+using Hedgehog.Shared;
 using Hedgehog.Resources.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 

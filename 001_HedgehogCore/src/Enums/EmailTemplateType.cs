@@ -1,9 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Hedgehog.Resources.ComponentModel;
-using Resources = Hedgehog.Resources.Strings.Resources;
 
 namespace Hedgehog.Core.Enums {
+    using Resources = Hedgehog.Resources.Strings.Resources;
+
     /// <summary>
     /// Members are exchanged with services as DataContract enum members, so each name and number is
     /// part of the wire contract; renaming or renumbering a member breaks callers that still send

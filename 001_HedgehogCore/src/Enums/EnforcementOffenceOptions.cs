@@ -1,9 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Hedgehog.Resources.ComponentModel;
-using Resources = Hedgehog.Resources.Strings.Resources;
 
 namespace Hedgehog.Core.Enums {
+    using Resources = Hedgehog.Resources.Strings.Resources;
+
     /// <summary>
     /// EnumUsage with "none" and "*" does not tie this list to a specific entity field, unlike most
     /// lists here.

@@ -1,9 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Hedgehog.Resources.ComponentModel;
-using Resources = Hedgehog.Resources.Strings.Resources;
 
 namespace Hedgehog.Core.Enums {
+    using Resources = Hedgehog.Resources.Strings.Resources;
+
     /// <summary>
     /// None is 0, so a default or unset value means no match mode rather than Equals.
     /// </summary>

@@ -1,9 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Hedgehog.Resources.ComponentModel;
-using Resources = Hedgehog.Resources.Strings.Resources;
 
 namespace Hedgehog.Core.Enums {
+    using Resources = Hedgehog.Resources.Strings.Resources;
+
     /// <summary>
     /// Stored in the DisclosedFacilityFieldsCode field of ProgramArea, so the numbers are persisted
     /// values.

@@ -1,9 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Hedgehog.Resources.ComponentModel;
-using Resources = Hedgehog.Resources.Strings.Resources;
 
 namespace Hedgehog.Core.Enums {
+    using Resources = Hedgehog.Resources.Strings.Resources;
+
     /// <summary>
     /// Chooses how several fee incentives combine. The default 0 adds them all together, while 1
     /// and 2 apply just one, the largest or the smallest.

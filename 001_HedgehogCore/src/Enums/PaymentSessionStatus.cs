@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Runtime.Serialization;
-using Hedgehog.Core.BaseClasses;
 using Hedgehog.Resources.ComponentModel;
 
 namespace Hedgehog.Core.Enums {

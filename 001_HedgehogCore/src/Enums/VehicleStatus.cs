@@ -1,8 +1,5 @@
 using System.Runtime.Serialization;
 
-using Hedgerow.Utilities;
-using Hedgerow.ReflectionUtils;
-using Hedgerow.Utilities.Extensions;
 
 using Hedgehog.Core.Interfaces;
 

@@ -1,9 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 
-using Hedgerow.Utilities;
-using Hedgerow.ReflectionUtils;
-using Hedgerow.Utilities.Extensions;
 
 using Hedgehog.Core.Interfaces;
 using Hedgehog.Resources.ComponentModel;

@@ -1,5 +1,3 @@
-using Hedgerow.Utilities;
-using Hedgerow.Utilities.Extensions;
 using Hedgehog.Resources.ComponentModel;
 
 namespace Hedgehog.Core.Enums

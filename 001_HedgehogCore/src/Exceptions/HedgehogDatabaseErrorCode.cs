@@ -1,5 +1,3 @@
-using Hedgerow.Utilities;
-using Hedgerow.Utilities.Extensions;
 
 namespace Hedgehog.Core.Exceptions
 {

@@ -4,15 +4,9 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using Hedgerow.Collections;
-using Hedgerow.Utilities.Extensions;
 
 using Hedgehog.Core.Enums;
-using Hedgehog.Core.FieldValidation;
-using Hedgehog.Core.Resources.Strings;
-using Hedgehog.Core.Validation;
 using HResources = Hedgehog.Resources.Strings.Resources;
-using PModels = Hedgehog.Core.JsonModels;
-using SystemUtility = Hedgerow.Utilities.Utility;
 
 #pragma warning disable 1591
 
