@@ -16,7 +16,6 @@ using Newtonsoft.Json;
 using Hedgehog.Client.Launcher.Infrastructure;
 using Hedgerow.Extensions;
 using Hedgehog.Core;
-using Hedgehog.Core.DataUtils;
 using Hedgehog.Core.Exceptions;
 using Hedgehog.Core.Interfaces;
 using Hedgehog.UI;

@@ -37,7 +37,7 @@ namespace Hedgehog.Client.Launcher
             _languageCode = acceptLanguage;
         }
 
-        public HttpClient Create(Uri serverApiBaseUri, IIdentity currentUserIdentity, TimeSpan? timeout = null, string key = null, bool allowCompression = true, bool useDefaultCredentials = false , string languageCode=null, bool bypassCache = false)
+        public HttpClient Create(Uri serverApiBaseUri, IIdentity currentUserIdentity, TimeSpan? timeout = null, string key = null, bool allowCompression = true, bool useDefaultCredentials = false , string languageCode=null, bool bypassCache = false, bool acceptApplicationJson = false)
         {
             if (languageCode != null)
             {
@@ -80,6 +80,9 @@ namespace Hedgehog.Client.Launcher
 
             httpClient.Timeout = timeout.Value;
             httpClient.BaseAddress = serverApiBaseUri;
+            if (acceptApplicationJson) {
+                httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            }
             if (hedgehogCredentials != null) {
                 var userInfo = hedgehogCredentials.Name + ":" + hedgehogCredentials.Password;
                 userInfo = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(userInfo));

@@ -8,6 +8,9 @@ using System.IO;
 using System.Linq;
 using System.Security.Policy;
 
+// Logging reads its settings from the launcher's App.config.
+[assembly: log4net.Config.XmlConfigurator]
+
 namespace Hedgehog.Client.Launcher
 {
     /// <summary>
