@@ -16,8 +16,9 @@ namespace Hedgehog.Client.Launcher
         public LoggedInDialog()
         {
 			InitializeComponent();
-            DataContext = this;
-            Loaded += (s, e) => this.BringToFront();
+            // The caller fills the texts in after construction and they raise no change, so the
+            // bindings read them once the dialog is loaded.
+            Loaded += (s, e) => { DataContext = this; this.BringToFront(); };
         }
 
         public string TargetServerDisplayText { get; set; }
