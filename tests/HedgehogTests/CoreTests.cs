@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading.Tasks;
 using Hedgehog.Core;
@@ -281,6 +284,20 @@ namespace HedgehogTests
             var converter = TypeDescriptor.GetConverter(typeof(SystemInspectionQuestions));
             Assert.Equal("DOM_ANSWEREDQUESTIONSONLY_03A5_fx0000", converter.ConvertToString(SystemInspectionQuestions.Answered));
             Assert.Equal(SystemInspectionQuestions.Answered, converter.ConvertFromString("Answered"));
+        }
+
+        [Fact]
+        public void EveryDisplayAttributeOfTheEnumsGivesItsResourceName()
+        {
+            var displays = typeof(Gender).Assembly.GetTypes()
+                .Where(t => t.IsEnum)
+                .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
+                .SelectMany(f => f.GetCustomAttributes<DisplayAttribute>())
+                .Where(d => d.ResourceType != null)
+                .ToList();
+
+            Assert.NotEmpty(displays);
+            Assert.All(displays, d => Assert.Equal(d.Name, d.GetName()));
         }
     }
 }
