@@ -8,7 +8,7 @@ using Hedgerow.Controls;
 namespace Hedgerow.Examples
 {
     /// <summary>
-    /// A window with a CircularProgressBar over a FlowColumnPanel of items, each shown by a template
+    /// A window with a CircularProgressBar over a scrolling FlowColumnPanel of items, each shown by a template
     /// that DataTemplateFactory builds from ItemView.
     /// </summary>
     public static class Program
@@ -26,7 +26,7 @@ namespace Hedgerow.Examples
             var progress = new CircularProgressBar { Width = 80, Height = 80, Value = 40, Margin = new Thickness(8) };
             DockPanel.SetDock(progress, Dock.Top);
             panel.Children.Add(progress);
-            panel.Children.Add(items);
+            panel.Children.Add(new ScrollViewer { VerticalScrollBarVisibility = ScrollBarVisibility.Auto, Content = items });
 
             new Application().Run(new Window { Title = "Hedgerow controls", Width = 800, Height = 500, Content = panel });
         }
