@@ -166,6 +166,8 @@ namespace Hedgehog.Client.Launcher
             // launch details without signing in or updating.
             if (loginViewModelBase.LoginResult != true)
             {
+                LastSettings.Default.TargetServerVmId = targetServerVM.Id;
+                SaveTargetServers(targetServerVMs);
                 Program.LaunchInfo = targetServer.AsLaunchInfo();
                 Program.LaunchInfo.LanguageCode = targetServerVM.LanguageCode;
                 Current.Shutdown();
@@ -191,9 +193,8 @@ namespace Hedgehog.Client.Launcher
 
             if (loginViewModelBase.ShowLanguageSelector)
             {
-                // Null-conditional guard: with no selected culture the comparison is true and the
-                // assignment below would dereference null.
-                if (loginViewModelBase.SelectedCulture?.LangCode != targetServerVM.LanguageCode)
+                // With no selected culture the saved language code is kept.
+                if (loginViewModelBase.SelectedCulture != null && loginViewModelBase.SelectedCulture.LangCode != targetServerVM.LanguageCode)
                 {
                     targetServerVM.LanguageCode = loginViewModelBase.SelectedCulture.LangCode;
                 }
@@ -301,9 +302,8 @@ namespace Hedgehog.Client.Launcher
                 else
                 {
                     var defaultCulture = targetServerVM.SupportedCultures.FirstOrDefault(sc => sc.IsDefault);
-                    // Single throws if no culture is marked default or the default code is missing
-                    // from the list, and defaultCulture may be null here.
-                    loginViewModel.SelectedCulture = loginViewModel.SupportedCultures.Single(sc => sc.LangCode == defaultCulture.LangCode);
+                    // No culture is selected when the server marks none as default.
+                    loginViewModel.SelectedCulture = loginViewModel.SupportedCultures.SingleOrDefault(sc => sc.LangCode == defaultCulture?.LangCode);
                 }
             }
 
@@ -457,7 +457,7 @@ namespace Hedgehog.Client.Launcher
                 else
                 {
                     var defaultCulture = targetServerVM.SupportedCultures.FirstOrDefault(sc => sc.IsDefault);
-                    dialog.SelectedCulture = dialog.SupportedCultures.Single(sc => sc.LangCode == defaultCulture.LangCode);
+                    dialog.SelectedCulture = dialog.SupportedCultures.SingleOrDefault(sc => sc.LangCode == defaultCulture?.LangCode);
                 }
             }
 

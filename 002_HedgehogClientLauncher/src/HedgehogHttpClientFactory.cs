@@ -49,7 +49,7 @@ namespace Hedgehog.Client.Launcher
             }
             var identityName = currentUserIdentity?.Name ?? "no-identity";
             if (string.IsNullOrWhiteSpace(key)) {
-                key = $"{identityName}|{timeout.Value.TotalSeconds}|{serverApiBaseUri}|{languageCode}";
+                key = $"{identityName}|{timeout.Value.TotalSeconds}|{serverApiBaseUri}|{_languageCode}";
             }
             if (_httpClients.ContainsKey(key)&&!bypassCache) {
                 return _httpClients[key];
@@ -82,6 +82,9 @@ namespace Hedgehog.Client.Launcher
             httpClient.BaseAddress = serverApiBaseUri;
             if (acceptApplicationJson) {
                 httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            }
+            if (!string.IsNullOrEmpty(_languageCode)) {
+                httpClient.DefaultRequestHeaders.AcceptLanguage.Add(new StringWithQualityHeaderValue(_languageCode));
             }
             if (hedgehogCredentials != null) {
                 var userInfo = hedgehogCredentials.Name + ":" + hedgehogCredentials.Password;

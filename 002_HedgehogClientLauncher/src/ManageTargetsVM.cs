@@ -244,13 +244,13 @@ namespace Hedgehog.Client.Launcher
         }
 
         /// <summary>
-        /// Compares normalized addresses ignoring case against the list passed in at construction,
-        /// so servers added in this session are not checked.
+        /// Compares normalized addresses ignoring case against the servers listed now, including
+        /// those added in this session and without those removed.
         /// </summary>
         bool IsDupeAddress(string targetAddress)
         {
             var addr = _targetServerService.FixupBaseAddress(targetAddress);
-            return _targetServerVMs.Any(vm => vm.BaseAddress?.ToLower() == addr?.ToLower());
+            return TargetServerVMs.Any(vm => vm.BaseAddress?.ToLower() == addr?.ToLower());
         }
         /// <summary>
         /// Only BaseAddress changes affect CanAdd, so other property changes are ignored.

@@ -91,6 +91,13 @@ namespace Hedgehog.Client.Launcher
             {
                 _log.Error(ResourceManager.GetString("GEN_UNHANDLEDFATALEXCEPTIONOCCURREDRUNNING_0000_fx0000", TRM_CLIENTLAUNCHER_05D1_fx0000), ex);
             }
+            finally
+            {
+                if (sandBoxAppDomain != null)
+                {
+                    AppDomain.Unload(sandBoxAppDomain);
+                }
+            }
         }
 
 

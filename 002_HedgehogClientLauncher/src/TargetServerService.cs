@@ -207,15 +207,15 @@ namespace Hedgehog.Client.Launcher
 
         private TargetServerVM? GetTargetServerVmFromAppConfig()
         {
-            // Returns null only when both settings are empty. Otherwise the API address wins over
-            // the base address.
+            // Returns null only when both settings are empty. Otherwise a non-empty API address
+            // wins over the base address.
             if (_appSettings.CFG_BaseAddress.IsEmpty() && _appSettings.CFG_ApiBaseAddress.IsEmpty())
             {
                 return null;
             }
 
             // BaseAddress may become null here when FixupBaseAddress rejects the configured value.
-            return new TargetServerVM(_appSettings) { BaseAddress = FixupBaseAddress(_appSettings.CFG_ApiBaseAddress ?? _appSettings.CFG_BaseAddress) };
+            return new TargetServerVM(_appSettings) { BaseAddress = FixupBaseAddress(_appSettings.CFG_ApiBaseAddress.IsEmpty() ? _appSettings.CFG_BaseAddress : _appSettings.CFG_ApiBaseAddress) };
         }
 
         private IEnumerable<TargetServerVM> GetInstalledTargetServerVMs()

@@ -91,8 +91,14 @@ namespace HedgehogTests
                 { "InstalledNamedBaseAddress1", "Main|http://main.example/" },
                 { "InstalledNamedBaseAddress2", "http://second.example/" }
             })).GetTargetServers();
+            var emptyApiAddress = Service(new AppSettings(new NameValueCollection
+            {
+                { "CFG_BaseAddress", "http://configured.example/" },
+                { "WebApiClient_BaseAddress", "" }
+            })).GetTargetServers();
 
             Assert.Equal("http://configured.example/", configured.Single().BaseAddress);
+            Assert.Equal("http://configured.example/", emptyApiAddress.Single().BaseAddress);
             Assert.Equal(new[] { "http://main.example/", "http://second.example/" }, installed.Select(vm => vm.BaseAddress));
             Assert.Equal(new[] { "Main", "Hedgehog Server 02" }, installed.Select(vm => vm.FriendlyName));
             Assert.All(configured.Concat(installed), vm => Assert.Equal(TargetServerStatus.Unknown, vm.Status));
@@ -165,6 +171,12 @@ namespace HedgehogTests
             Assert.NotSame(client, _factory.Create(_server.ApiUri, credentials, bypassCache: true));
             Assert.NotSame(client, _factory.Create(_server.ApiUri, new HedgehogIdentity("other")));
             Assert.Null(_factory.Create(_server.ApiUri, null).DefaultRequestHeaders.Authorization);
+
+            _factory.SetAcceptLanguage("fr-CA");
+            var french = _factory.Create(_server.ApiUri, credentials);
+            Assert.NotSame(client, french);
+            Assert.Equal("fr-CA", french.DefaultRequestHeaders.AcceptLanguage.Single().Value);
+            Assert.Equal("en-CA", _factory.Create(_server.ApiUri, null, languageCode: "en-CA").DefaultRequestHeaders.AcceptLanguage.Single().Value);
         }
 
         [Fact]
