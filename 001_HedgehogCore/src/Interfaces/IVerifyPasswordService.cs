@@ -4,6 +4,9 @@ using System.Threading.Tasks;
 
 namespace Hedgehog.Core.Interfaces
 {
+    /// <summary>
+    /// Checks a password against the stored one.
+    /// </summary>
     public interface IVerifyPasswordService
     {
         /// <summary>

@@ -3,6 +3,9 @@ using System.Threading.Tasks;
 
 namespace Hedgehog.Core.Interfaces
 {
+    /// <summary>
+    /// A unit of work run by a runner.
+    /// </summary>
     public interface IWorkItem
     {
         /// <summary>
