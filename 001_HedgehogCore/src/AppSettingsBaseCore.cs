@@ -37,9 +37,7 @@ namespace Hedgehog.Core
         {
             // Plain string keys never get the instance suffix.
             var key = GetKey( memberNamePrefix, memberName, false );
-            var v = this[ key ];
-
-            return v;
+            return this[ key ];
         }
 
 
@@ -54,9 +52,7 @@ namespace Hedgehog.Core
             [ CallerMemberName ] string memberName = "" )
         {
             var key = GetKey( memberNamePrefix, memberName, true );
-            var v = this[ key ];
-
-            return v;
+            return this[ key ];
         }
 
 
@@ -350,9 +346,8 @@ namespace Hedgehog.Core
                     "minimum must be less than maximum." );
             }
 
-            var result = int.TryParse( value,
-                out var i );
-            if ( result )
+            if ( int.TryParse( value,
+                out var i ) )
             {
                 // Clamps rather than rejects: with range 1..200, "0" gives 1 and "999" gives 200;
                 // only unparseable text gives the default.
@@ -473,9 +468,8 @@ namespace Hedgehog.Core
                     "minimum must be less than maximum." );
             }
 
-            var result = double.TryParse( value,
-                out var d );
-            if ( result )
+            if ( double.TryParse( value,
+                out var d ) )
             {
                 return Math.Min( maximum,
                     Math.Max( minimum,
@@ -497,14 +491,10 @@ namespace Hedgehog.Core
             var key = GetKey( string.Empty,
                 memberName );
 
-            var body = this[ key ];
-
-            var v = ToDecimal( body,
-                min,
-                max );
-
             // Unlike the other getters, nothing is written back when the default is used.
-            return v.GetValueOrDefault( defaultValue );
+            return ToDecimal( this[ key ],
+                min,
+                max ).GetValueOrDefault( defaultValue );
         }
 
         protected void SetDecimal( decimal value,
@@ -525,13 +515,9 @@ namespace Hedgehog.Core
                 memberName,
                 true );
 
-            var body = this[ key ];
-
-            var v = ToDecimal( body,
+            return ToDecimal( this[ key ],
                 min,
-                max );
-
-            return v.GetValueOrDefault( defaultValue );
+                max ).GetValueOrDefault( defaultValue );
         }
 
         protected void SetInstanceDecimal( decimal value,
@@ -800,9 +786,10 @@ namespace Hedgehog.Core
                 return defaultTimeSpan;
             }
 
-            var result = TimeSpan.TryParse( value,
-                out var ts );
-            return result ? ts : defaultTimeSpan;
+            return TimeSpan.TryParse( value,
+                out var ts )
+                ? ts
+                : defaultTimeSpan;
         }
 
         #endregion // TimeSpan
@@ -875,9 +862,10 @@ namespace Hedgehog.Core
 
         private static Guid? ToGuid( string value )
         {
-            var result = Guid.TryParse( value,
-                out var guid );
-            return result ? guid : default( Guid? );
+            return Guid.TryParse( value,
+                out var guid )
+                ? guid
+                : default( Guid? );
         }
 
 
@@ -900,13 +888,13 @@ namespace Hedgehog.Core
         {
             // Instance keys are "prefix" + "member" + ":" + InstanceKey, e.g. "Port:A" for member
             // Port and InstanceKey "A"; other keys have no suffix.
-            var i = isForInstance
+            var instanceSuffix = isForInstance
                 ? ":" + InstanceKey
                 : string.Empty;
             
             return keyPrefix
                    + memberName
-                   + i;
+                   + instanceSuffix;
         }
     }
 }

@@ -1,5 +1,5 @@
 using Hedgehog.Resources.ComponentModel;
-using _r = Hedgehog.Resources.Strings.Resources;
+using HResources = Hedgehog.Resources.Strings.Resources;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
@@ -30,7 +30,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("DOM_VIEWFACILITY_1DBF_fx0000")]
-        [Display(Name = "DOM_VIEWFACILITY_1DBF_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWFACILITY_1DBF_fx0000", ResourceType = typeof(HResources))]
         ViewFacility = 1,
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("DOM_ADDFACILITY_0284_fx0000")]
-        [Display(Name = "DOM_ADDFACILITY_0284_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDFACILITY_0284_fx0000", ResourceType = typeof(HResources))]
         AddFacility = 2,
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("DOM_ADDFACILITYATSITE_0285_fx0000")]
-        [Display(Name = "DOM_ADDFACILITYATSITE_0285_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDFACILITYATSITE_0285_fx0000", ResourceType = typeof(HResources))]
         AddFacilityAtSite = 3,
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("DOM_UPDATEFACILITY_1D04_fx0000")]
-        [Display(Name = "DOM_UPDATEFACILITY_1D04_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEFACILITY_1D04_fx0000", ResourceType = typeof(HResources))]
         UpdateFacility = 4,
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("DOM_DELETEFACILITY_07EF_fx0000")]
-        [Display(Name = "DOM_DELETEFACILITY_07EF_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETEFACILITY_07EF_fx0000", ResourceType = typeof(HResources))]
         DeleteFacility = 5,
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("DOM_UPDATECUSTOMFORM_1D00_fx0000")]
-        [Display(Name = "DOM_UPDATECUSTOMFORM_1D00_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATECUSTOMFORM_1D00_fx0000", ResourceType = typeof(HResources))]
         UpdateFacilityCustomForm = 6,
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("DOM_UPDATEFACILITYTYPE_1D05_fx0000")]
-        [Display(Name = "DOM_UPDATEFACILITYTYPE_1D05_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEFACILITYTYPE_1D05_fx0000", ResourceType = typeof(HResources))]
         UpdateFacilityType = 7,
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("GEN_CHANGEFACILITYSITE_0000_fx0000")]
-        [Display(Name = "GEN_CHANGEFACILITYSITE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_CHANGEFACILITYSITE_0000_fx0000", ResourceType = typeof(HResources))]
         ChangeFacilitySite = 8,
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INSPECTION_0D23_fx0000")]
         [LocalizedDescription("DOM_VIEWINSPECTION_1DC6_fx0000")]
-        [Display(Name = "DOM_VIEWINSPECTION_1DC6_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWINSPECTION_1DC6_fx0000", ResourceType = typeof(HResources))]
         ViewInspection = 9,
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INSPECTION_0D23_fx0000")]
         [LocalizedDescription("DOM_PERFORMINSPECTION_13BC_fx0000")]
-        [Display(Name = "DOM_PERFORMINSPECTION_13BC_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_PERFORMINSPECTION_13BC_fx0000", ResourceType = typeof(HResources))]
         PerformInspection = 10,
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INSPECTION_0D23_fx0000")]
         [LocalizedDescription("DOM_VOIDINSPECTION_1DF2_fx0000")]
-        [Display(Name = "DOM_VOIDINSPECTION_1DF2_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VOIDINSPECTION_1DF2_fx0000", ResourceType = typeof(HResources))]
         VoidInspection = 11,
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INSPECTION_0D23_fx0000")]
         [LocalizedDescription("DOM_DISCLOSEINSPECTION_082C_fx0000")]
-        [Display(Name = "DOM_DISCLOSEINSPECTION_082C_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DISCLOSEINSPECTION_082C_fx0000", ResourceType = typeof(HResources))]
         DiscloseInspection = 12,
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INSPECTION_0D23_fx0000")]
         [LocalizedDescription("GEN_VIEWEDITFEES_0000_fx0000")]
-        [Display(Name = "GEN_VIEWEDITFEES_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWEDITFEES_0000_fx0000", ResourceType = typeof(HResources))]
         ViewEditInspectionFees = 13,
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INSPECTION_0D23_fx0000")]
         [LocalizedDescription("GEN_VIEWEDITTIMESHEET_0000_fx0000")]
-        [Display(Name = "GEN_VIEWEDITTIMESHEET_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWEDITTIMESHEET_0000_fx0000", ResourceType = typeof(HResources))]
         ViewEditInspectionTimesheet = 14,
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_INFRACTION_0CFD_fx0000")]
         [LocalizedDescription("DOM_VIEWINFRACTION_1DC4_fx0000")]
-        [Display(Name = "DOM_VIEWINFRACTION_1DC4_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWINFRACTION_1DC4_fx0000", ResourceType = typeof(HResources))]
         ViewInfraction = 15,
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_INFRACTION_0CFD_fx0000")]
         [LocalizedDescription("DOM_UPDATEINFRACTION_1D06_fx0000")]
-        [Display(Name = "DOM_UPDATEINFRACTION_1D06_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEINFRACTION_1D06_fx0000", ResourceType = typeof(HResources))]
         UpdateInfraction = 16,
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CONTACT_0673_fx0000")]
         [LocalizedDescription("DOM_VIEWCONTACT_1DBA_fx0000")]
-        [Display(Name = "DOM_VIEWCONTACT_1DBA_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWCONTACT_1DBA_fx0000", ResourceType = typeof(HResources))]
         ViewContact = 17,
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CONTACT_0673_fx0000")]
         [LocalizedDescription("DOM_ADDCONTACT_0281_fx0000")]
-        [Display(Name = "DOM_ADDCONTACT_0281_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDCONTACT_0281_fx0000", ResourceType = typeof(HResources))]
         AddContact = 18,
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CONTACT_0673_fx0000")]
         [LocalizedDescription("DOM_UPDATECONTACT_1CFE_fx0000")]
-        [Display(Name = "DOM_UPDATECONTACT_1CFE_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATECONTACT_1CFE_fx0000", ResourceType = typeof(HResources))]
         UpdateContact = 19,
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CONTACT_0673_fx0000")]
         [LocalizedDescription("DOM_DELETECONTACT_07E9_fx0000")]
-        [Display(Name = "DOM_DELETECONTACT_07E9_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETECONTACT_07E9_fx0000", ResourceType = typeof(HResources))]
         DeleteContact = 20,
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CONTACT_0673_fx0000")]
         [LocalizedDescription("DOM_REMOVEDUPLICATECONTACTS_157C_fx0000")]
-        [Display(Name = "DOM_REMOVEDUPLICATECONTACTS_157C_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_REMOVEDUPLICATECONTACTS_157C_fx0000", ResourceType = typeof(HResources))]
         RemoveDuplicateContacts = 21,
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_COMMUNICATION_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWCOMMUNICATION_0000_fx0000")]
-        [Display(Name = "GEN_VIEWCOMMUNICATION_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWCOMMUNICATION_0000_fx0000", ResourceType = typeof(HResources))]
         ViewCommunication = 22,
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_COMMUNICATION_0000_fx0000")]
         [LocalizedDescription("GEN_ADDCOMMUNICATION_0000_fx0000")]
-        [Display(Name = "GEN_ADDCOMMUNICATION_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADDCOMMUNICATION_0000_fx0000", ResourceType = typeof(HResources))]
         AddCommunication = 23,
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_COMMUNICATION_0000_fx0000")]
         [LocalizedDescription("GEN_SENDBROADCAST_0000_fx0000")]
-        [Display(Name = "GEN_SENDBROADCAST_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_SENDBROADCAST_0000_fx0000", ResourceType = typeof(HResources))]
         SendBroadcast = 24,
 
         /// <summary>
@@ -246,7 +246,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_COMMUNICATION_0000_fx0000")]
         [LocalizedDescription("GEN_SENDEMAIL_0000_fx0000")]
-        [Display(Name = "GEN_SENDEMAIL_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_SENDEMAIL_0000_fx0000", ResourceType = typeof(HResources))]
         SendEmail = 25,
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_COMMUNICATIONTEMPLATE_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWCOMMUNICATIONTEMPLATE_0000_fx0000")]
-        [Display(Name = "GEN_VIEWCOMMUNICATIONTEMPLATE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWCOMMUNICATIONTEMPLATE_0000_fx0000", ResourceType = typeof(HResources))]
         ViewCommunicationTemplate = 26,
 
         /// <summary>
@@ -264,7 +264,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_COMMUNICATIONTEMPLATE_0000_fx0000")]
         [LocalizedDescription("GEN_ADDCOMMUNICATIONTEMPLATE_0000_fx0000")]
-        [Display(Name = "GEN_ADDCOMMUNICATIONTEMPLATE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADDCOMMUNICATIONTEMPLATE_0000_fx0000", ResourceType = typeof(HResources))]
         AddCommunicationTemplate = 27,
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_COMMUNICATIONTEMPLATE_0000_fx0000")]
         [LocalizedDescription("GEN_UPDATECOMMUNICATIONTEMPLATE_0000_fx0000")]
-        [Display(Name = "GEN_UPDATECOMMUNICATIONTEMPLATE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_UPDATECOMMUNICATIONTEMPLATE_0000_fx0000", ResourceType = typeof(HResources))]
         UpdateCommunicationTemplate = 28,
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_COMMUNICATIONTEMPLATE_0000_fx0000")]
         [LocalizedDescription("GEN_DELETECOMMUNICATIONTEMPLATE_0000_fx0000")]
-        [Display(Name = "GEN_DELETECOMMUNICATIONTEMPLATE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETECOMMUNICATIONTEMPLATE_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteCommunicationTemplate = 29,
 
         /// <summary>
@@ -291,7 +291,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_CONFIDENTIALACCESS_064E_fx0000")]
         [LocalizedDescription("DOM_VIEWCONFIDENTIALACCESS_1DB8_fx0000")]
-        [Display(Name = "DOM_VIEWCONFIDENTIALACCESS_1DB8_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWCONFIDENTIALACCESS_1DB8_fx0000", ResourceType = typeof(HResources))]
         ViewConfidentialAccess = 30,
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_VIEWNEXUSISSUE_1DC8_fx0000")]
-        [Display(Name = "DOM_VIEWNEXUSISSUE_1DC8_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWNEXUSISSUE_1DC8_fx0000", ResourceType = typeof(HResources))]
         ViewNexusIssue = 31,
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_ADDNEXUSISSUE_028D_fx0000")]
-        [Display(Name = "DOM_ADDNEXUSISSUE_028D_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDNEXUSISSUE_028D_fx0000", ResourceType = typeof(HResources))]
         AddNexusIssue = 32,
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_UPDATEINTAKEFORM_1D07_fx0000")]
-        [Display(Name = "DOM_UPDATEINTAKEFORM_1D07_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEINTAKEFORM_1D07_fx0000", ResourceType = typeof(HResources))]
         UpdateNexusIntakeForm = 33,
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_ADDACTIVITY_0271_fx0000")]
-        [Display(Name = "DOM_ADDACTIVITY_0271_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDACTIVITY_0271_fx0000", ResourceType = typeof(HResources))]
         AddActivity = 34,
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_UPDATEOTHERSACTIVITIES_1D0A_fx0000")]
-        [Display(Name = "DOM_UPDATEOTHERSACTIVITIES_1D0A_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEOTHERSACTIVITIES_1D0A_fx0000", ResourceType = typeof(HResources))]
         UpdateOtherServiceProvidersActivity = 35,
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_UPDATETHEIROWNACTIVITIES_1D1C_fx0000")]
-        [Display(Name = "DOM_UPDATETHEIROWNACTIVITIES_1D1C_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATETHEIROWNACTIVITIES_1D1C_fx0000", ResourceType = typeof(HResources))]
         UpdateOwnActivity = 36,
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_DELETEOTHERSACTIVITIES_07F4_fx0000")]
-        [Display(Name = "DOM_DELETEOTHERSACTIVITIES_07F4_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETEOTHERSACTIVITIES_07F4_fx0000", ResourceType = typeof(HResources))]
         DeleteOtherServiceProvidersActivity = 37,
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_DELETETHEIROWNACTIVITIES_0809_fx0000")]
-        [Display(Name = "DOM_DELETETHEIROWNACTIVITIES_0809_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETETHEIROWNACTIVITIES_0809_fx0000", ResourceType = typeof(HResources))]
         DeleteOwnActivity = 38,
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("GEN_VIEWEDITFEES_0000_fx0000")]
-        [Display(Name = "GEN_VIEWEDITFEES_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWEDITFEES_0000_fx0000", ResourceType = typeof(HResources))]
         ViewEditNexusFees = 39,
 
         /// <summary>
@@ -381,7 +381,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("GEN_VIEWEDITTIMESHEET_0000_fx0000")]
-        [Display(Name = "GEN_VIEWEDITTIMESHEET_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWEDITTIMESHEET_0000_fx0000", ResourceType = typeof(HResources))]
         ViewEditNexusTimesheet = 40,
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_VOIDNEXUSISSUE_1DF4_fx0000")]
-        [Display(Name = "DOM_VOIDNEXUSISSUE_1DF4_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VOIDNEXUSISSUE_1DF4_fx0000", ResourceType = typeof(HResources))]
         VoidNexusIssue = 41,
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_ACCOUNT_020D_fx0000")]
         [LocalizedDescription("DOM_VIEWACCOUNT_1D9D_fx0000")]
-        [Display(Name = "DOM_VIEWACCOUNT_1D9D_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWACCOUNT_1D9D_fx0000", ResourceType = typeof(HResources))]
         ViewAccount = 42,
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_ACCOUNT_020D_fx0000")]
         [LocalizedDescription("DOM_ADDACCOUNT_0270_fx0000")]
-        [Display(Name = "DOM_ADDACCOUNT_0270_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDACCOUNT_0270_fx0000", ResourceType = typeof(HResources))]
         AddAccount = 43,
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_ACCOUNT_020D_fx0000")]
         [LocalizedDescription("DOM_UPDATEACCOUNT_1CFA_fx0000")]
-        [Display(Name = "DOM_UPDATEACCOUNT_1CFA_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEACCOUNT_1CFA_fx0000", ResourceType = typeof(HResources))]
         UpdateAccount = 44,
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERMIT_13CA_fx0000")]
         [LocalizedDescription("DOM_VIEWPERMIT_1DCB_fx0000")]
-        [Display(Name = "DOM_VIEWPERMIT_1DCB_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWPERMIT_1DCB_fx0000", ResourceType = typeof(HResources))]
         ViewPermit = 45,
 
         /// <summary>
@@ -435,7 +435,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERMIT_13CA_fx0000")]
         [LocalizedDescription("DOM_ADDPERMIT_0292_fx0000")]
-        [Display(Name = "DOM_ADDPERMIT_0292_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDPERMIT_0292_fx0000", ResourceType = typeof(HResources))]
         AddPermit = 46,
 
         /// <summary>
@@ -445,7 +445,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERMIT_13CA_fx0000")]
         [LocalizedDescription("DOM_REVOKEPERMIT_1668_fx0000")]
-        [Display(Name = "DOM_REVOKEPERMIT_1668_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_REVOKEPERMIT_1668_fx0000", ResourceType = typeof(HResources))]
         TerminatePermit = 47,
 
         /// <summary>
@@ -454,7 +454,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERMIT_13CA_fx0000")]
         [LocalizedDescription("DOM_DELETEPERMITBATCH_07F7_fx0000")]
-        [Display(Name = "DOM_DELETEPERMITBATCH_07F7_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETEPERMITBATCH_07F7_fx0000", ResourceType = typeof(HResources))]
         DeletePermit = 48,
 
         /// <summary>
@@ -463,7 +463,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_IMPORT_0CD6_fx0000")]
         [LocalizedDescription("GEN_ADDIMPORT_0000_fx0000")]
-        [Display(Name = "GEN_ADDIMPORT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADDIMPORT_0000_fx0000", ResourceType = typeof(HResources))]
         AddImport = 49,
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_IMPORT_0CD6_fx0000")]
         [LocalizedDescription("GEN_REVIEWIMPORT_0000_fx0000")]
-        [Display(Name = "GEN_REVIEWIMPORT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_REVIEWIMPORT_0000_fx0000", ResourceType = typeof(HResources))]
         ReviewImport = 50,
 
         /// <summary>
@@ -481,7 +481,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_IMPORT_0CD6_fx0000")]
         [LocalizedDescription("GEN_APPROVEIMPORT_0000_fx0000")]
-        [Display(Name = "GEN_APPROVEIMPORT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_APPROVEIMPORT_0000_fx0000", ResourceType = typeof(HResources))]
         ApproveImport = 51,
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INVOICE_0DCA_fx0000")]
         [LocalizedDescription("DOM_VIEWINVOICE_1DC7_fx0000")]
-        [Display(Name = "DOM_VIEWINVOICE_1DC7_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWINVOICE_1DC7_fx0000", ResourceType = typeof(HResources))]
         ViewInvoice = 52,
 
         /// <summary>
@@ -499,7 +499,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INVOICE_0DCA_fx0000")]
         [LocalizedDescription("DOM_ADDINVOICE_028A_fx0000")]
-        [Display(Name = "DOM_ADDINVOICE_028A_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDINVOICE_028A_fx0000", ResourceType = typeof(HResources))]
         AddInvoice = 53,
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_INVOICE_0DCA_fx0000")]
         [LocalizedDescription("DOM_DELETEINVOICEBATCH_07F0_fx0000")]
-        [Display(Name = "DOM_DELETEINVOICEBATCH_07F0_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETEINVOICEBATCH_07F0_fx0000", ResourceType = typeof(HResources))]
         DeleteInvoice = 54,
 
         /// <summary>
@@ -517,7 +517,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("DOM_VIEWTRANSACTION_1DD2_fx0000")]
-        [Display(Name = "DOM_VIEWTRANSACTION_1DD2_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWTRANSACTION_1DD2_fx0000", ResourceType = typeof(HResources))]
         ViewTransaction = 55,
 
         /// <summary>
@@ -526,7 +526,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("DOM_ADDFEE_0286_fx0000")]
-        [Display(Name = "DOM_ADDFEE_0286_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDFEE_0286_fx0000", ResourceType = typeof(HResources))]
         AddFee = 56,
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("DOM_ADDFEEREVERSAL_0287_fx0000")]
-        [Display(Name = "DOM_ADDFEEREVERSAL_0287_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDFEEREVERSAL_0287_fx0000", ResourceType = typeof(HResources))]
         AddFeeReversal = 57,
 
         /// <summary>
@@ -544,7 +544,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("GEN_VIEWPAYMENT_0000_fx0000")]
-        [Display(Name = "GEN_VIEWPAYMENT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWPAYMENT_0000_fx0000", ResourceType = typeof(HResources))]
         ViewPayment = 58,
 
         /// <summary>
@@ -553,7 +553,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("DOM_ADDPAYMENT_0290_fx0000")]
-        [Display(Name = "DOM_ADDPAYMENT_0290_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDPAYMENT_0290_fx0000", ResourceType = typeof(HResources))]
         AddPayment = 59,
 
         /// <summary>
@@ -562,7 +562,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("DOM_ADDPAYMENTREVERSAL_0291_fx0000")]
-        [Display(Name = "DOM_ADDPAYMENTREVERSAL_0291_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDPAYMENTREVERSAL_0291_fx0000", ResourceType = typeof(HResources))]
         AddPaymentReversal = 60,
 
         /// <summary>
@@ -571,7 +571,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("DOM_ADDREFUND_0295_fx0000")]
-        [Display(Name = "DOM_ADDREFUND_0295_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDREFUND_0295_fx0000", ResourceType = typeof(HResources))]
         AddRefund = 61,
 
         /// <summary>
@@ -580,7 +580,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("TRM_ADDOTHERTRANSACTION_028F_fx0000")]
-        [Display(Name = "TRM_ADDOTHERTRANSACTION_028F_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "TRM_ADDOTHERTRANSACTION_028F_fx0000", ResourceType = typeof(HResources))]
         AddOtherTransaction = 62,
 
         /// <summary>
@@ -589,7 +589,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_TRANSACTION_1C0B_fx0000")]
         [LocalizedDescription("DOM_DELETETRANSACTIONBATCH_080D_fx0000")]
-        [Display(Name = "DOM_DELETETRANSACTIONBATCH_080D_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETETRANSACTIONBATCH_080D_fx0000", ResourceType = typeof(HResources))]
         DeleteTransaction = 63,
 
         /// <summary>
@@ -598,7 +598,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FILEREVIEW_0B70_fx0000")]
         [LocalizedDescription("DOM_VIEWFILEREVIEW_1DC1_fx0000")]
-        [Display(Name = "DOM_VIEWFILEREVIEW_1DC1_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWFILEREVIEW_1DC1_fx0000", ResourceType = typeof(HResources))]
         ViewFileReview = 64,
 
         /// <summary>
@@ -607,7 +607,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FILEREVIEW_0B70_fx0000")]
         [LocalizedDescription("DOM_ADDFILEREVIEW_0288_fx0000")]
-        [Display(Name = "DOM_ADDFILEREVIEW_0288_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDFILEREVIEW_0288_fx0000", ResourceType = typeof(HResources))]
         AddFileReview = 65,
 
         /// <summary>
@@ -616,7 +616,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CHANGEREQUEST_058E_fx0000")]
         [LocalizedDescription("GEN_CREATEEDITCHANGEREQUEST_0000_fx0000")]
-        [Display(Name = "GEN_CREATEEDITCHANGEREQUEST_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_CREATEEDITCHANGEREQUEST_0000_fx0000", ResourceType = typeof(HResources))]
         AddUpdateChangeRequest = 66,
 
         /// <summary>
@@ -625,7 +625,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CHANGEREQUEST_058E_fx0000")]
         [LocalizedDescription("GEN_APPROVEREJECTCHANGEREQUEST_0000_fx0000")]
-        [Display(Name = "GEN_APPROVEREJECTCHANGEREQUEST_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_APPROVEREJECTCHANGEREQUEST_0000_fx0000", ResourceType = typeof(HResources))]
         CloseChangeRequest = 67,
 
         /// <summary>
@@ -634,7 +634,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_REPORT_0000_fx0000")]
         [LocalizedDescription("DOM_VIEWREPORTLAYOUT_1DCD_fx0000")]
-        [Display(Name = "DOM_VIEWREPORTLAYOUT_1DCD_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWREPORTLAYOUT_1DCD_fx0000", ResourceType = typeof(HResources))]
         ViewReportLayout = 68,
 
         /// <summary>
@@ -643,7 +643,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_REPORT_0000_fx0000")]
         [LocalizedDescription("DOM_EDITREPORTLAYOUT_08C7_fx0000")]
-        [Display(Name = "DOM_EDITREPORTLAYOUT_08C7_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_EDITREPORTLAYOUT_08C7_fx0000", ResourceType = typeof(HResources))]
         EditReportLayout = 69,
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERSONINVOLVED_13EF_fx0000")]
         [LocalizedDescription("DOM_VIEWPERSONINVOLVED_1DCC_fx0000")]
-        [Display(Name = "DOM_VIEWPERSONINVOLVED_1DCC_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWPERSONINVOLVED_1DCC_fx0000", ResourceType = typeof(HResources))]
         ViewPersonInvolved = 70,
 
         /// <summary>
@@ -661,7 +661,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERSONINVOLVED_13EF_fx0000")]
         [LocalizedDescription("DOM_VIEWCONFIDENTIALINFORMATION_1DB9_fx0000")]
-        [Display(Name = "DOM_VIEWCONFIDENTIALINFORMATION_1DB9_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWCONFIDENTIALINFORMATION_1DB9_fx0000", ResourceType = typeof(HResources))]
         ViewPersonInvolvedConfidentialInformation = 71,
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERSONINVOLVED_13EF_fx0000")]
         [LocalizedDescription("DOM_ADDPERSONINVOLVED_0293_fx0000")]
-        [Display(Name = "DOM_ADDPERSONINVOLVED_0293_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDPERSONINVOLVED_0293_fx0000", ResourceType = typeof(HResources))]
         AddPersonInvolved = 72,
 
         /// <summary>
@@ -679,7 +679,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERSONINVOLVED_13EF_fx0000")]
         [LocalizedDescription("DOM_UPDATEPERSONINVOLVED_1D0C_fx0000")]
-        [Display(Name = "DOM_UPDATEPERSONINVOLVED_1D0C_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEPERSONINVOLVED_1D0C_fx0000", ResourceType = typeof(HResources))]
         UpdatePersonInvolved = 73,
 
         /// <summary>
@@ -688,7 +688,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_PERSONINVOLVED_13EF_fx0000")]
         [LocalizedDescription("DOM_VOIDPERSONINVOLVED_1DF6_fx0000")]
-        [Display(Name = "DOM_VOIDPERSONINVOLVED_1DF6_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VOIDPERSONINVOLVED_1DF6_fx0000", ResourceType = typeof(HResources))]
         VoidPersonInvolved = 74,
 
         /// <summary>
@@ -697,7 +697,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_EXEMPTION_0A76_fx0000")]
         [LocalizedDescription("DOM_VIEWEXEMPTION_1DBD_fx0000")]
-        [Display(Name = "DOM_VIEWEXEMPTION_1DBD_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWEXEMPTION_1DBD_fx0000", ResourceType = typeof(HResources))]
         ViewExemption = 75,
 
         /// <summary>
@@ -706,7 +706,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_EXEMPTION_0A76_fx0000")]
         [LocalizedDescription("GEN_CREATEEDITEXEMPTION_0000_fx0000")]
-        [Display(Name = "GEN_CREATEEDITEXEMPTION_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_CREATEEDITEXEMPTION_0000_fx0000", ResourceType = typeof(HResources))]
         AddUpdateExemption = 76,
 
         /// <summary>
@@ -715,7 +715,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_EXEMPTION_0A76_fx0000")]
         [LocalizedDescription("GEN_APPROVEREJECTEXEMPTION_0000_fx0000")]
-        [Display(Name = "GEN_APPROVEREJECTEXEMPTION_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_APPROVEREJECTEXEMPTION_0000_fx0000", ResourceType = typeof(HResources))]
         ApproveRejectExemption = 77,
 
         /// <summary>
@@ -724,7 +724,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_SAMPLE_16C6_fx0000")]
         [LocalizedDescription("DOM_VIEWSAMPLE_1DCE_fx0000")]
-        [Display(Name = "DOM_VIEWSAMPLE_1DCE_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWSAMPLE_1DCE_fx0000", ResourceType = typeof(HResources))]
         ViewSample = 78,
 
         /// <summary>
@@ -733,7 +733,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_SAMPLE_16C6_fx0000")]
         [LocalizedDescription("DOM_ADDSAMPLE_0298_fx0000")]
-        [Display(Name = "DOM_ADDSAMPLE_0298_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDSAMPLE_0298_fx0000", ResourceType = typeof(HResources))]
         AddSample = 79,
 
         /// <summary>
@@ -742,7 +742,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_SAMPLE_16C6_fx0000")]
         [LocalizedDescription("DOM_UPDATESAMPLE_1D0D_fx0000")]
-        [Display(Name = "DOM_UPDATESAMPLE_1D0D_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATESAMPLE_1D0D_fx0000", ResourceType = typeof(HResources))]
         UpdateSample = 80,
 
         /// <summary>
@@ -751,7 +751,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_SAMPLE_16C6_fx0000")]
         [LocalizedDescription("DOM_DELETESAMPLE_07F9_fx0000")]
-        [Display(Name = "DOM_DELETESAMPLE_07F9_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETESAMPLE_07F9_fx0000", ResourceType = typeof(HResources))]
         DeleteSample = 81,
 
         /// <summary>
@@ -760,7 +760,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_INCUBATION_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWINCUBATION_0000_fx0000")]
-        [Display(Name = "GEN_VIEWINCUBATION_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWINCUBATION_0000_fx0000", ResourceType = typeof(HResources))]
         ViewIncubation = 82,
 
         /// <summary>
@@ -769,7 +769,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_INCUBATION_0000_fx0000")]
         [LocalizedDescription("GEN_ADDINCUBATION_0000_fx0000")]
-        [Display(Name = "GEN_ADDINCUBATION_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADDINCUBATION_0000_fx0000", ResourceType = typeof(HResources))]
         AddIncubation = 83,
 
         /// <summary>
@@ -778,7 +778,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_INCUBATION_0000_fx0000")]
         [LocalizedDescription("GEN_UPDATEINCUBATION_0000_fx0000")]
-        [Display(Name = "GEN_UPDATEINCUBATION_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_UPDATEINCUBATION_0000_fx0000", ResourceType = typeof(HResources))]
         UpdateIncubation = 84,
 
         /// <summary>
@@ -787,7 +787,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_INCUBATION_0000_fx0000")]
         [LocalizedDescription("GEN_DELETEINCUBATION_0000_fx0000")]
-        [Display(Name = "GEN_DELETEINCUBATION_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETEINCUBATION_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteIncubation = 85,
 
         /// <summary>
@@ -796,7 +796,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_TIMETRACKING_1BAA_fx0000")]
         [LocalizedDescription("GEN_VIEWEDITANYONENTIMESHEETS_0000_fx0000")]
-        [Display(Name = "GEN_VIEWEDITANYONENTIMESHEETS_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWEDITANYONENTIMESHEETS_0000_fx0000", ResourceType = typeof(HResources))]
         EditOtherUsersTimesheets = 86,
 
         /// <summary>
@@ -805,7 +805,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_TIMETRACKING_1BAA_fx0000")]
         [LocalizedDescription("GEN_APPROVEREJECTANYONENTIMESHEET_0000_fx0000")]
-        [Display(Name = "GEN_APPROVEREJECTANYONENTIMESHEET_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_APPROVEREJECTANYONENTIMESHEET_0000_fx0000", ResourceType = typeof(HResources))]
         ApproveRejectTimesheet = 87,
 
         /// <summary>
@@ -814,7 +814,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_ACCESS_0206_fx0000")]
         [LocalizedDescription("PHR_VIEWANYONENWORKAREAS_1DB6_fx0000")]
-        [Display(Name = "PHR_VIEWANYONENWORKAREAS_1DB6_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "PHR_VIEWANYONENWORKAREAS_1DB6_fx0000", ResourceType = typeof(HResources))]
         ViewOtherUsersWorkAreas = 88,
 
         /// <summary>
@@ -823,7 +823,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CERTIFICATION_057B_fx0000")]
         [LocalizedDescription("DOM_VIEWCOURSESESSION_1DBB_fx0000")]
-        [Display(Name = "DOM_VIEWCOURSESESSION_1DBB_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWCOURSESESSION_1DBB_fx0000", ResourceType = typeof(HResources))]
         ViewCourseSession = 89,
 
         /// <summary>
@@ -832,7 +832,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CERTIFICATION_057B_fx0000")]
         [LocalizedDescription("DOM_UPDATECOURSESESSION_1CFF_fx0000")]
-        [Display(Name = "DOM_UPDATECOURSESESSION_1CFF_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATECOURSESESSION_1CFF_fx0000", ResourceType = typeof(HResources))]
         UpdateCourseSession = 90,
 
         /// <summary>
@@ -841,7 +841,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_CERTIFICATION_057B_fx0000")]
         [LocalizedDescription("DOM_ADDCOURSESESSION_0282_fx0000")]
-        [Display(Name = "DOM_ADDCOURSESESSION_0282_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDCOURSESESSION_0282_fx0000", ResourceType = typeof(HResources))]
         AddCourseSession = 91,
 
         /// <summary>
@@ -850,7 +850,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITYCLOSURE_0AEB_fx0000")]
         [LocalizedDescription("DOM_VIEWCLOSURE_1DB7_fx0000")]
-        [Display(Name = "DOM_VIEWCLOSURE_1DB7_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWCLOSURE_1DB7_fx0000", ResourceType = typeof(HResources))]
         ViewClosure = 92,
 
         /// <summary>
@@ -859,7 +859,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITYCLOSURE_0AEB_fx0000")]
         [LocalizedDescription("GEN_CREATEEDITCLOSURE_0000_fx0000")]
-        [Display(Name = "GEN_CREATEEDITCLOSURE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_CREATEEDITCLOSURE_0000_fx0000", ResourceType = typeof(HResources))]
         AddUpdateClosure = 93,
 
         /// <summary>
@@ -868,7 +868,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITYCLOSURE_0AEB_fx0000")]
         [LocalizedDescription("DOM_DELETECLOSURE_07E8_fx0000")]
-        [Display(Name = "DOM_DELETECLOSURE_07E8_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETECLOSURE_07E8_fx0000", ResourceType = typeof(HResources))]
         DeleteClosure = 94,
 
         /// <summary>
@@ -877,7 +877,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_WATERLINKAGE_1E13_fx0000")]
         [LocalizedDescription("DOM_VIEWWATERLINKAGE_1DD4_fx0000")]
-        [Display(Name = "DOM_VIEWWATERLINKAGE_1DD4_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWWATERLINKAGE_1DD4_fx0000", ResourceType = typeof(HResources))]
         ViewWaterLinkage = 95,
 
         /// <summary>
@@ -886,7 +886,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_WATERLINKAGE_1E13_fx0000")]
         [LocalizedDescription("DOM_ADDWATERLINKAGE_02A2_fx0000")]
-        [Display(Name = "DOM_ADDWATERLINKAGE_02A2_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDWATERLINKAGE_02A2_fx0000", ResourceType = typeof(HResources))]
         AddWaterLinkage = 96,
 
         /// <summary>
@@ -895,7 +895,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_WATERLINKAGE_1E13_fx0000")]
         [LocalizedDescription("DOM_UPDATEWATERLINKAGE_1D23_fx0000")]
-        [Display(Name = "DOM_UPDATEWATERLINKAGE_1D23_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEWATERLINKAGE_1D23_fx0000", ResourceType = typeof(HResources))]
         UpdateWaterLinkage = 97,
 
         /// <summary>
@@ -904,7 +904,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_WATERLINKAGE_1E13_fx0000")]
         [LocalizedDescription("DOM_DELETEWATERLINKAGE_080F_fx0000")]
-        [Display(Name = "DOM_DELETEWATERLINKAGE_080F_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETEWATERLINKAGE_080F_fx0000", ResourceType = typeof(HResources))]
         DeleteWaterLinkage = 98,
 
         /// <summary>
@@ -913,7 +913,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_ANIMALINVOLVED_0364_fx0000")]
         [LocalizedDescription("DOM_VIEWANIMALINVOLVED_1DB5_fx0000")]
-        [Display(Name = "DOM_VIEWANIMALINVOLVED_1DB5_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWANIMALINVOLVED_1DB5_fx0000", ResourceType = typeof(HResources))]
         ViewAnimalInvolved = 99,
 
         /// <summary>
@@ -922,7 +922,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_ANIMALINVOLVED_0364_fx0000")]
         [LocalizedDescription("DOM_ADDANIMALINVOLVED_0273_fx0000")]
-        [Display(Name = "DOM_ADDANIMALINVOLVED_0273_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDANIMALINVOLVED_0273_fx0000", ResourceType = typeof(HResources))]
         AddAnimalInvolved = 100,
 
         /// <summary>
@@ -931,7 +931,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_ANIMALINVOLVED_0364_fx0000")]
         [LocalizedDescription("DOM_UPDATEANIMALINVOLVED_1CFC_fx0000")]
-        [Display(Name = "DOM_UPDATEANIMALINVOLVED_1CFC_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEANIMALINVOLVED_1CFC_fx0000", ResourceType = typeof(HResources))]
         UpdateAnimalInvolved = 101,
 
         /// <summary>
@@ -940,7 +940,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_ANIMALINVOLVED_0364_fx0000")]
         [LocalizedDescription("DOM_VOIDANIMALINVOLVED_1DF1_fx0000")]
-        [Display(Name = "DOM_VOIDANIMALINVOLVED_1DF1_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VOIDANIMALINVOLVED_1DF1_fx0000", ResourceType = typeof(HResources))]
         VoidAnimalInvolved = 102,
 
         /// <summary>
@@ -949,7 +949,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_VACCINEINVENTORY_1D64_fx0000")]
         [LocalizedDescription("DOM_VIEWVACCINE_1DD3_fx0000")]
-        [Display(Name = "DOM_VIEWVACCINE_1DD3_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWVACCINE_1DD3_fx0000", ResourceType = typeof(HResources))]
         ViewVaccine = 103,
 
         /// <summary>
@@ -958,7 +958,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_VACCINEINVENTORY_1D64_fx0000")]
         [LocalizedDescription("DOM_ADDVACCINE_029F_fx0000")]
-        [Display(Name = "DOM_ADDVACCINE_029F_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDVACCINE_029F_fx0000", ResourceType = typeof(HResources))]
         AddVaccine = 104,
 
         /// <summary>
@@ -967,7 +967,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_VACCINEINVENTORY_1D64_fx0000")]
         [LocalizedDescription("DOM_UPDATEVACCINE_1D21_fx0000")]
-        [Display(Name = "DOM_UPDATEVACCINE_1D21_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEVACCINE_1D21_fx0000", ResourceType = typeof(HResources))]
         UpdateVaccine = 105,
 
         /// <summary>
@@ -976,7 +976,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_VACCINEINVENTORY_1D64_fx0000")]
         [LocalizedDescription("DOM_DISPENSEVACCINE_083B_fx0000")]
-        [Display(Name = "DOM_DISPENSEVACCINE_083B_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DISPENSEVACCINE_083B_fx0000", ResourceType = typeof(HResources))]
         DispenseVaccine = 106,
 
         /// <summary>
@@ -985,7 +985,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_SERVICEPROVIDER_17AC_fx0000")]
         [LocalizedDescription("DOM_VIEWSERVICEPROVIDERS_1DCF_fx0000")]
-        [Display(Name = "DOM_VIEWSERVICEPROVIDERS_1DCF_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWSERVICEPROVIDERS_1DCF_fx0000", ResourceType = typeof(HResources))]
         ViewUser = 107,
 
         /// <summary>
@@ -994,7 +994,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_SERVICEPROVIDER_17AC_fx0000")]
         [LocalizedDescription("DOM_EDITSERVICEPROVIDERS_08D0_fx0000")]
-        [Display(Name = "DOM_EDITSERVICEPROVIDERS_08D0_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_EDITSERVICEPROVIDERS_08D0_fx0000", ResourceType = typeof(HResources))]
         EditUser = 108,
 
         /// <summary>
@@ -1003,7 +1003,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_SERVICEPROVIDER_17AC_fx0000")]
         [LocalizedDescription("DOM_ALLOWENABLINGOFOFFLINESUPPORT_030B_fx0000")]
-        [Display(Name = "DOM_ALLOWENABLINGOFOFFLINESUPPORT_030B_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ALLOWENABLINGOFOFFLINESUPPORT_030B_fx0000", ResourceType = typeof(HResources))]
         EnableOfflineSupport = 109,
 
         /// <summary>
@@ -1012,7 +1012,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_SERVICEPROVIDER_17AC_fx0000")]
         [LocalizedDescription("DOM_MANAGEPRIVATEHRDOCUMENTS_0000_fx0000")]
-        [Display(Name = "DOM_MANAGEPRIVATEHRDOCUMENTS_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_MANAGEPRIVATEHRDOCUMENTS_0000_fx0000", ResourceType = typeof(HResources))]
         ManagePrivateHRDocuments = 148,
         /// <summary>
         /// View service provider performance review.
@@ -1020,7 +1020,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_PERFORMANCEREVIEW_0000_fx0000")]
         [LocalizedDescription("DOM_VIEWPERFORMANCEREVIEW_0000_fx0000")]
-        [Display(Name = "DOM_VIEWPERFORMANCEREVIEW_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWPERFORMANCEREVIEW_0000_fx0000", ResourceType = typeof(HResources))]
         ViewPerformanceReview = 149,
 
         /// <summary>
@@ -1029,7 +1029,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_PERFORMANCEREVIEW_0000_fx0000")]
         [LocalizedDescription("DOM_ADDPERFORMANCEREVIEW_0000_fx0000")]
-        [Display(Name = "DOM_ADDPERFORMANCEREVIEW_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDPERFORMANCEREVIEW_0000_fx0000", ResourceType = typeof(HResources))]
         AddPerformanceReview = 150,
 
         /// <summary>
@@ -1038,7 +1038,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_PERFORMANCEREVIEW_0000_fx0000")]
         [LocalizedDescription("DOM_UPDATEPERFORMANCEREVIEW_0000_fx0000")]
-        [Display(Name = "DOM_UPDATEPERFORMANCEREVIEW_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEPERFORMANCEREVIEW_0000_fx0000", ResourceType = typeof(HResources))]
         UpdatePerformanceReview = 151,
 
         /// <summary>
@@ -1047,7 +1047,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_PERFORMANCEREVIEW_0000_fx0000")]
         [LocalizedDescription("DOM_DELETEPERFORMANCEREVIEW_0000_fx0000")]
-        [Display(Name = "DOM_DELETEPERFORMANCEREVIEW_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETEPERFORMANCEREVIEW_0000_fx0000", ResourceType = typeof(HResources))]
         DeletePerformanceReview = 152,
 
         //Resources
@@ -1058,7 +1058,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_DOCUMENTS_086D_fx0000")]
         [LocalizedDescription("GEN_ADDDOCUMENT_0000_fx0000")]
-        [Display(Name = "GEN_ADDDOCUMENT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADDDOCUMENT_0000_fx0000", ResourceType = typeof(HResources))]
         AddDocument = 110,
 
         /// <summary>
@@ -1067,7 +1067,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_DOCUMENTS_086D_fx0000")]
         [LocalizedDescription("GEN_VIEWDOCUMENT_0000_fx0000")]
-        [Display(Name = "GEN_VIEWDOCUMENT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWDOCUMENT_0000_fx0000", ResourceType = typeof(HResources))]
         ViewDocument = 111,
 
         /// <summary>
@@ -1076,7 +1076,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_ATTACHMENTS_0422_fx0000")]
         [LocalizedDescription("DOM_UPDATEOTHERSATTACHMENTS_1D0B_fx0000")]
-        [Display(Name = "DOM_UPDATEOTHERSATTACHMENTS_1D0B_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEOTHERSATTACHMENTS_1D0B_fx0000", ResourceType = typeof(HResources))]
         UpdateOtherServiceProvidersAttachment = 112,
 
         /// <summary>
@@ -1085,7 +1085,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_ATTACHMENTS_0422_fx0000")]
         [LocalizedDescription("DOM_UPDATETHEIROWNATTACHMENTS_1D1D_fx0000")]
-        [Display(Name = "DOM_UPDATETHEIROWNATTACHMENTS_1D1D_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATETHEIROWNATTACHMENTS_1D1D_fx0000", ResourceType = typeof(HResources))]
         UpdateOwnAttachment = 113,
 
         /// <summary>
@@ -1094,7 +1094,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_ATTACHMENTS_0422_fx0000")]
         [LocalizedDescription("DOM_DELETEOTHERSATTACHMENTS_07F5_fx0000")]
-        [Display(Name = "DOM_DELETEOTHERSATTACHMENTS_07F5_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETEOTHERSATTACHMENTS_07F5_fx0000", ResourceType = typeof(HResources))]
         DeleteOtherServiceProvidersAttachment = 114,
 
         /// <summary>
@@ -1103,7 +1103,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_ATTACHMENTS_0422_fx0000")]
         [LocalizedDescription("DOM_DELETETHEIROWNATTACHMENTS_080A_fx0000")]
-        [Display(Name = "DOM_DELETETHEIROWNATTACHMENTS_080A_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETETHEIROWNATTACHMENTS_080A_fx0000", ResourceType = typeof(HResources))]
         DeleteOwnAttachment = 115,
 
         /// <summary>
@@ -1112,7 +1112,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_TASKRUNNER_0000_fx0000")]
         [LocalizedDescription("DOM_ADDTASKQUEUEITEM_029B_fx0000")]
-        [Display(Name = "DOM_ADDTASKQUEUEITEM_029B_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDTASKQUEUEITEM_029B_fx0000", ResourceType = typeof(HResources))]
         AddTaskQueue = 116,
 
         //Enforcement
@@ -1123,7 +1123,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_ENFORCEMENT_0906_fx0000")]
         [LocalizedDescription("DOM_VIEWENFORCEMENT_1DBC_fx0000")]
-        [Display(Name = "DOM_VIEWENFORCEMENT_1DBC_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_VIEWENFORCEMENT_1DBC_fx0000", ResourceType = typeof(HResources))]
         ViewEnforcement = 117,
 
         /// <summary>
@@ -1132,7 +1132,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_ENFORCEMENT_0906_fx0000")]
         [LocalizedDescription("DOM_ADDENFORCEMENT_0283_fx0000")]
-        [Display(Name = "DOM_ADDENFORCEMENT_0283_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_ADDENFORCEMENT_0283_fx0000", ResourceType = typeof(HResources))]
         AddEnforcement = 118,
 
         /// <summary>
@@ -1141,7 +1141,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_ENFORCEMENT_0906_fx0000")]
         [LocalizedDescription("DOM_UPDATEENFORCEMENT_1D02_fx0000")]
-        [Display(Name = "DOM_UPDATEENFORCEMENT_1D02_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_UPDATEENFORCEMENT_1D02_fx0000", ResourceType = typeof(HResources))]
         UpdateEnforcement = 119,
 
         /// <summary>
@@ -1150,7 +1150,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_ENFORCEMENT_0906_fx0000")]
         [LocalizedDescription("DOM_DELETEENFORCEMENT_07EC_fx0000")]
-        [Display(Name = "DOM_DELETEENFORCEMENT_07EC_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DELETEENFORCEMENT_07EC_fx0000", ResourceType = typeof(HResources))]
         DeleteEnforcement = 120,
 
         /// <summary>
@@ -1159,7 +1159,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_EXCHANGE_0000_fx0000")]
         [LocalizedDescription("DOM_EXCHANGEACCESS_0A66_fx0000")]
-        [Display(Name = "DOM_EXCHANGEACCESS_0A66_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_EXCHANGEACCESS_0A66_fx0000", ResourceType = typeof(HResources))]
         eXchangeAccess = 121,
 
         /// <summary>
@@ -1168,7 +1168,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_RISKASSESSMENT_1679_fx0000")]
         [LocalizedDescription("TRM_ADDRISKASSESSMENT_0297_fx0000")]
-        [Display(Name = "TRM_ADDRISKASSESSMENT_0297_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "TRM_ADDRISKASSESSMENT_0297_fx0000", ResourceType = typeof(HResources))]
         AddRiskAssessment = 122,
 
         /// <summary>
@@ -1177,7 +1177,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_RISKASSESSMENT_1679_fx0000")]
         [LocalizedDescription("GEN_VOIDRISKASSESSMENT_0001_fx0000")]
-        [Display(Name = "GEN_VOIDRISKASSESSMENT_0001_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VOIDRISKASSESSMENT_0001_fx0000", ResourceType = typeof(HResources))]
         VoidRiskAssessment = 123,
 
         /// <summary>
@@ -1186,7 +1186,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_PORTAL_0000_fx0000")]
         [LocalizedDescription("GEN_ADMINISTERPORTAL_0000_fx0000")]
-        [Display(Name = "GEN_ADMINISTERPORTAL_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADMINISTERPORTAL_0000_fx0000", ResourceType = typeof(HResources))]
         AdministerPortal = 124,
 
         /// <summary>
@@ -1195,7 +1195,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_SCHEDULEDITEM_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWSCHEDULEDITEM_0000_fx0000")]
-        [Display(Name = "GEN_VIEWSCHEDULEDITEM_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWSCHEDULEDITEM_0000_fx0000", ResourceType = typeof(HResources))]
         ViewScheduledItem = 125,
 
         /// <summary>
@@ -1204,7 +1204,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_SCHEDULEDITEM_0000_fx0000")]
         [LocalizedDescription("GEN_ADDSCHEDULEDITEM_0000_fx0000")]
-        [Display(Name = "GEN_ADDSCHEDULEDITEM_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADDSCHEDULEDITEM_0000_fx0000", ResourceType = typeof(HResources))]
         AddScheduledItem = 126,
 
         /// <summary>
@@ -1213,7 +1213,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_SCHEDULEDITEM_0000_fx0000")]
         [LocalizedDescription("GEN_UPDATESCHEDULEDITEM_0000_fx0000")]
-        [Display(Name = "GEN_UPDATESCHEDULEDITEM_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_UPDATESCHEDULEDITEM_0000_fx0000", ResourceType = typeof(HResources))]
         UpdateScheduledItem = 127,
 
         /// <summary>
@@ -1222,7 +1222,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_SCHEDULEDITEM_0000_fx0000")]
         [LocalizedDescription("GEN_DELETESCHEDULEDITEM_0000_fx0000")]
-        [Display(Name = "GEN_DELETESCHEDULEDITEM_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETESCHEDULEDITEM_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteScheduledItem = 128,
 
         /// <summary>
@@ -1231,7 +1231,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_CUSTOMFORMMANAGEMENTCENTRE_0000_fx0000")]
         [LocalizedDescription("GEN_CUSTOMFORMMANAGEMENTCENTRE_0000_fx0000")]
-        [Display(Name = "GEN_CUSTOMFORMMANAGEMENTCENTRE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_CUSTOMFORMMANAGEMENTCENTRE_0000_fx0000", ResourceType = typeof(HResources))]
         ViewCustomFormManagementCenter = 129,
 
         /// <summary>
@@ -1240,7 +1240,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_CUSTOMFORMMANAGEMENTCENTRE_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWCUSTOMFORM_0000_fx0000")]
-        [Display(Name = "GEN_VIEWCUSTOMFORM_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWCUSTOMFORM_0000_fx0000", ResourceType = typeof(HResources))]
         ViewCustomForm = 130,
         //Dashboards
         /// <summary>
@@ -1249,7 +1249,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_BIDASHBOARD_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWBIDASHBOARD_0000_fx0000")]
-        [Display(Name = "GEN_VIEWBIDASHBOARD_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWBIDASHBOARD_0000_fx0000", ResourceType = typeof(HResources))]
         ViewBIDashboard = 131,
 
         /// <summary>
@@ -1258,7 +1258,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_BIDASHBOARD_0000_fx0000")]
         [LocalizedDescription("GEN_MANAGEBIDASHBOARD_0000_fx0000")]
-        [Display(Name = "GEN_MANAGEBIDASHBOARD_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_MANAGEBIDASHBOARD_0000_fx0000", ResourceType = typeof(HResources))]
         ManageBIDashboard = 132,
 
         /// <summary>
@@ -1267,7 +1267,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_GEODE_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWGEODE_0000_fx0000")]
-        [Display(Name = "GEN_VIEWGEODE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWGEODE_0000_fx0000", ResourceType = typeof(HResources))]
         ViewGeoDE = 133,
 
         /// <summary>
@@ -1276,7 +1276,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_GEODE_0000_fx0000")]
         [LocalizedDescription("GEN_MANAGEGEODE_0000_fx0000")]
-        [Display(Name = "GEN_MANAGEGEODE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_MANAGEGEODE_0000_fx0000", ResourceType = typeof(HResources))]
         ManageGeoDE = 134,
 
         /// <summary>
@@ -1285,7 +1285,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_SCHEDULEDREPORTSCALENDAR_0000_fx0000")]
         [LocalizedDescription("GEN_DELETEANYONENSCHEDULEDREPORT_0000_fx0000")]
-        [Display(Name = "GEN_DELETEANYONENSCHEDULEDREPORT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETEANYONENSCHEDULEDREPORT_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteOthersScheduledReport = 135,
 
         /// <summary>
@@ -1294,7 +1294,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_SCHEDULEDREPORTSCALENDAR_0000_fx0000")]
         [LocalizedDescription("GEN_EDITANYONENSCHEDULEDREPORT_0000_fx0000")]
-        [Display(Name = "GEN_EDITANYONENSCHEDULEDREPORT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_EDITANYONENSCHEDULEDREPORT_0000_fx0000", ResourceType = typeof(HResources))]
         EditOthersScheduledReport = 136,
         /// <summary>
         /// View Record Archive Batches.
@@ -1302,7 +1302,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_RECORDARCHIVAL_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWRECORDARCHIVEBATCH_0000_fx0000")]
-        [Display(Name = "GEN_VIEWRECORDARCHIVEBATCH_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWRECORDARCHIVEBATCH_0000_fx0000", ResourceType = typeof(HResources))]
         ViewRecordArchiveBatch = 137,
 
         /// <summary>
@@ -1311,7 +1311,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_RECORDARCHIVAL_0000_fx0000")]
         [LocalizedDescription("GEN_APPROVERECORDARCHIVEBATCH_0000_fx0000")]
-        [Display(Name = "GEN_APPROVERECORDARCHIVEBATCH_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_APPROVERECORDARCHIVEBATCH_0000_fx0000", ResourceType = typeof(HResources))]
         ApproveRecordArchiveBatch = 138,
 
         /// <summary>
@@ -1320,7 +1320,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_RECORDARCHIVAL_0000_fx0000")]
         [LocalizedDescription("GEN_DELETERECORDARCHIVEBATCH_0000_fx0000")]
-        [Display(Name = "GEN_DELETERECORDARCHIVEBATCH_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETERECORDARCHIVEBATCH_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteRecordArchiveBatch = 139,
 
         /// <summary>
@@ -1329,7 +1329,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_RECORDARCHIVAL_0000_fx0000")]
         [LocalizedDescription("GEN_REMOVERECORDARCHIVEBATCH_0000_fx0000")]
-        [Display(Name = "GEN_REMOVERECORDARCHIVEBATCH_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_REMOVERECORDARCHIVEBATCH_0000_fx0000", ResourceType = typeof(HResources))]
         RemoveRecordArchiveBatch = 140,
 
         /// <summary>
@@ -1338,7 +1338,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_RECORDARCHIVAL_0000_fx0000")]
         [LocalizedDescription("GEN_STARTMANUALARCHIVE_0000_fx0000")]
-        [Display(Name = "GEN_STARTMANUALARCHIVE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_STARTMANUALARCHIVE_0000_fx0000", ResourceType = typeof(HResources))]
         StartManualArchive = 141,
 
         /// <summary>
@@ -1347,7 +1347,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_RECORDARCHIVAL_0000_fx0000")]
         [LocalizedDescription("GEN_CONFIGUREARCHIVE_0000_fx0000")]
-        [Display(Name = "GEN_CONFIGUREARCHIVE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_CONFIGUREARCHIVE_0000_fx0000", ResourceType = typeof(HResources))]
         ConfigureArchive = 142,
         /// <summary>
         /// Exclude/Include Facility ForArchive.
@@ -1355,7 +1355,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("GEN_EXCLUDEINCLUDEFACILITYFOR_0000_fx0000")]
-        [Display(Name = "GEN_EXCLUDEINCLUDEFACILITYFOR_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_EXCLUDEINCLUDEFACILITYFOR_0000_fx0000", ResourceType = typeof(HResources))]
         ExcludeIncludeFacilityForArchive = 143,
 
         /// <summary>
@@ -1364,7 +1364,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("TRM_FACILITY_0ADB_fx0000")]
         [LocalizedDescription("GEN_MARKFACILITYFORARCHIVE_0000_fx0000")]
-        [Display(Name = "GEN_MARKFACILITYFORARCHIVE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_MARKFACILITYFORARCHIVE_0000_fx0000", ResourceType = typeof(HResources))]
         MarkFacilityForArchive = 144,
         /// <summary>
         /// Exclude/Include Nexus ForArchive.
@@ -1372,7 +1372,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("GEN_EXCLUDEINCLUDENEXUSFOR_0000_fx0000")]
-        [Display(Name = "GEN_EXCLUDEINCLUDENEXUSFOR_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_EXCLUDEINCLUDENEXUSFOR_0000_fx0000", ResourceType = typeof(HResources))]
         ExcludeIncludeNexusForArchive = 145,
 
         /// <summary>
@@ -1381,7 +1381,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("GEN_MARKNEXUSFORARCHIVE_0000_fx0000")]
-        [Display(Name = "GEN_MARKNEXUSFORARCHIVE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_MARKNEXUSFORARCHIVE_0000_fx0000", ResourceType = typeof(HResources))]
         MarkNexusForArchive = 146,
         /// <summary>
         /// Disclose whole Nexus Issue
@@ -1389,7 +1389,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("LBL_NEXUSISSUE_10E2_fx0000")]
         [LocalizedDescription("DOM_DISCLOSENEXUSISSUE_0000_fx0000")]
-        [Display(Name = "DOM_DISCLOSENEXUSISSUE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "DOM_DISCLOSENEXUSISSUE_0000_fx0000", ResourceType = typeof(HResources))]
         DiscloseNexusIssue = 147,
         /// <summary>
         /// Read waste manifests.
@@ -1397,7 +1397,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFEST_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWWASTEMANIFEST_0000_fx0000")]
-        [Display(Name = "GEN_VIEWWASTEMANIFEST_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWWASTEMANIFEST_0000_fx0000", ResourceType = typeof(HResources))]
         ViewWasteManifest = 153,
 
         /// <summary>
@@ -1406,7 +1406,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFEST_0000_fx0000")]
         [LocalizedDescription("GEN_UPDATEWASTEMANIFEST_0000_fx0000")]
-        [Display(Name = "GEN_UPDATEWASTEMANIFEST_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_UPDATEWASTEMANIFEST_0000_fx0000", ResourceType = typeof(HResources))]
         UpdateWasteManifest = 154,
 
         /// <summary>
@@ -1415,7 +1415,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFEST_0000_fx0000")]
         [LocalizedDescription("GEN_DELETEWASTEMANIFEST_0000_fx0000")]
-        [Display(Name = "GEN_DELETEWASTEMANIFEST_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETEWASTEMANIFEST_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteWasteManifest = 155,
 
         /// <summary>
@@ -1424,7 +1424,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFESTBATCH_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWWASTEMANIFESTBATCH_0000_fx0000")]
-        [Display(Name = "GEN_VIEWWASTEMANIFESTBATCH_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWWASTEMANIFESTBATCH_0000_fx0000", ResourceType = typeof(HResources))]
         ViewWasteManifestBatch = 156,
 
         /// <summary>
@@ -1433,7 +1433,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFESTBATCH_0000_fx0000")]
         [LocalizedDescription("GEN_APPROVEWASTEMANIFESTBATCH_0000_fx0000")]
-        [Display(Name = "GEN_APPROVEWASTEMANIFESTBATCH_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_APPROVEWASTEMANIFESTBATCH_0000_fx0000", ResourceType = typeof(HResources))]
         ApproveWasteManifestBatch = 157,
 
         /// <summary>
@@ -1442,7 +1442,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFESTBATCH_0000_fx0000")]
         [LocalizedDescription("GEN_DELETEWASTEMANIFESTBATCH_0000_fx0000")]
-        [Display(Name = "GEN_DELETEWASTEMANIFESTBATCH_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETEWASTEMANIFESTBATCH_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteWasteManifestBatch = 158,
 
         /// <summary>
@@ -1451,7 +1451,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFESTBATCH_0000_fx0000")]
         [LocalizedDescription("GEN_REMOVERECORDFROMWASTEMANIFEST_0000_fx0000")]
-        [Display(Name = "GEN_REMOVERECORDFROMWASTEMANIFEST_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_REMOVERECORDFROMWASTEMANIFEST_0000_fx0000", ResourceType = typeof(HResources))]
         RemoveRecordFromWasteManifestBatch = 159,
 
         /// <summary>
@@ -1460,7 +1460,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFESTBATCH_0000_fx0000")]
         [LocalizedDescription("GEN_STARTMANUALWASTEMANIFESTIMPORT_0000_fx0000")]
-        [Display(Name = "GEN_STARTMANUALWASTEMANIFESTIMPORT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_STARTMANUALWASTEMANIFESTIMPORT_0000_fx0000", ResourceType = typeof(HResources))]
         StartManualWasteManifestImport = 160,
 
         /// <summary>
@@ -1469,7 +1469,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_WASTEMANIFESTBATCH_0000_fx0000")]
         [LocalizedDescription("GEN_CONFIGUREWASTEMANIFESTIMPORT_0000_fx0000")]
-        [Display(Name = "GEN_CONFIGUREWASTEMANIFESTIMPORT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_CONFIGUREWASTEMANIFESTIMPORT_0000_fx0000", ResourceType = typeof(HResources))]
         ConfigureWasteManifestImport = 161,
 
         /// <summary>
@@ -1478,7 +1478,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_VEHICLE_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWVEHICLE_0000_fx0000")]
-        [Display(Name = "GEN_VIEWVEHICLE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWVEHICLE_0000_fx0000", ResourceType = typeof(HResources))]
         ViewVehicle = 162,
 
         /// <summary>
@@ -1487,7 +1487,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_VEHICLE_0000_fx0000")]
         [LocalizedDescription("GEN_ADDUPDATEVEHICLE_0000_fx0000")]
-        [Display(Name = "GEN_ADDUPDATEVEHICLE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADDUPDATEVEHICLE_0000_fx0000", ResourceType = typeof(HResources))]
         AddOrUpdateVehicle = 163,
 
         /// <summary>
@@ -1496,7 +1496,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_VEHICLE_0000_fx0000")]
         [LocalizedDescription("GEN_DELETEVEHICLE_0000_fx0000")]
-        [Display(Name = "GEN_DELETEVEHICLE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETEVEHICLE_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteVehicle = 164,
 
         /// <summary>
@@ -1505,7 +1505,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_VEHICLECHECKINOUT_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWVEHICLECHECKINOUT_0000_fx0000")]
-        [Display(Name = "GEN_VIEWVEHICLECHECKINOUT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWVEHICLECHECKINOUT_0000_fx0000", ResourceType = typeof(HResources))]
         ViewVehicleAssignment = 165,
 
         /// <summary>
@@ -1514,7 +1514,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_VEHICLECHECKINOUT_0000_fx0000")]
         [LocalizedDescription("GEN_ADDUPDATEVEHICLECHECKINOUT_0000_fx0000")]
-        [Display(Name = "GEN_ADDUPDATEVEHICLECHECKINOUT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_ADDUPDATEVEHICLECHECKINOUT_0000_fx0000", ResourceType = typeof(HResources))]
         AddOrUpdateVehicleAssignment = 166,
 
         /// <summary>
@@ -1523,7 +1523,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("GEN_VEHICLECHECKINOUT_0000_fx0000")]
         [LocalizedDescription("GEN_DELETEVEHICLECHECKINOUT_0000_fx0000")]
-        [Display(Name = "GEN_DELETEVEHICLECHECKINOUT_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_DELETEVEHICLECHECKINOUT_0000_fx0000", ResourceType = typeof(HResources))]
         DeleteVehicleAssignment = 167,
 
         /// <summary>
@@ -1532,7 +1532,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_INSPECTIONAPPROVAL_0000_fx0000")]
         [LocalizedDescription("GEN_VIEWINSPECTIONAPPROVALQUEUE_0000_fx0000")]
-        [Display(Name = "GEN_VIEWINSPECTIONAPPROVALQUEUE_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_VIEWINSPECTIONAPPROVALQUEUE_0000_fx0000", ResourceType = typeof(HResources))]
         ViewInspectionApprovalQueue = 168,
 
         /// <summary>
@@ -1541,7 +1541,7 @@ namespace Hedgehog.Core.Enums {
         [EnumMember]
         [LocalizedCategory("DOM_INSPECTIONAPPROVAL_0000_fx0000")]
         [LocalizedDescription("GEN_REVIEWINSPECTIONAPPROVAL_0000_fx0000")]
-        [Display(Name = "GEN_REVIEWINSPECTIONAPPROVAL_0000_fx0000", ResourceType = typeof(_r))]
+        [Display(Name = "GEN_REVIEWINSPECTIONAPPROVAL_0000_fx0000", ResourceType = typeof(HResources))]
         ReviewInspectionApproval = 169,
     }
 }

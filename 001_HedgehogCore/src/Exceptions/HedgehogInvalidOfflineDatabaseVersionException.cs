@@ -29,11 +29,11 @@ namespace Hedgehog.Core.Exceptions
 			{
 				// A key the server lacks counts as version 0, so it is reported unless version 0
 				// is expected.
-				var ser = serverDatabaseVer.ContainsKey(expected.Key) ? serverDatabaseVer[expected.Key] : 0;
+				var serverVer = serverDatabaseVer.ContainsKey(expected.Key) ? serverDatabaseVer[expected.Key] : 0;
 
-				if (ser != expected.Value)
+				if (serverVer != expected.Value)
 				{
-					sb.AppendLine(Ref.ResourceManager.GetString("PHR_EXPECTEDVERSIONSERVERDATABASE_0A9D_fx0000", expected.Key, expected.Value, expected.Key, ser));
+					sb.AppendLine(Ref.ResourceManager.GetString("PHR_EXPECTEDVERSIONSERVERDATABASE_0A9D_fx0000", expected.Key, expected.Value, expected.Key, serverVer));
 				}
 			}
 
