@@ -95,8 +95,7 @@ namespace Hedgehog.Client.Launcher
 
             // True means no remembered server or the remembered server is not reachable; in that
             // case the user must choose from the management dialog.
-            var isFirstTargetServer = await ShowTargetServersDialog(targetServerVM);
-            if (isFirstTargetServer)
+            if (await ShouldShowTargetServersDialog(targetServerVM))
             {
                 targetServerVM = ManageTargetServersDialog(_targetService, ref targetServerVMs);
             }
@@ -183,8 +182,7 @@ namespace Hedgehog.Client.Launcher
             }
             else if (loginViewModelBase.UserPrincipalResult.Identity is WindowsIdentity)
             {
-                var userName = loginViewModelBase.UserPrincipalResult.Identity.Name.Split('\\').LastOrDefault();
-                targetServer.Username = userName;
+                targetServer.Username = loginViewModelBase.UserPrincipalResult.Identity.Name.Split('\\').LastOrDefault();
             }
             else
             {
@@ -205,7 +203,7 @@ namespace Hedgehog.Client.Launcher
             var clientLauncher = new ClientUpdaterService(_httpClientFactory, targetServer,
                 _appSettings.TargetFolder(targetServer.DatabaseInstanceID), _appSettings.APP_Name);
 
-            ((MainWindow) Current.MainWindow).DataContext = clientLauncher;
+            Current.MainWindow.DataContext = clientLauncher;
 
             // The main window stays hidden until the updater first raises IsLoading, so the
             // progress window only shows once work starts.
@@ -213,8 +211,7 @@ namespace Hedgehog.Client.Launcher
 
             try
             {
-                var result = await clientLauncher.ExecuteAsync(System.Threading.CancellationToken.None);
-                if (result)
+                if (await clientLauncher.ExecuteAsync(System.Threading.CancellationToken.None))
                 {
                     Program.LaunchInfo = targetServer.AsLaunchInfo();
                     Program.LaunchInfo.LanguageCode = targetServerVM.LanguageCode;
@@ -358,16 +355,14 @@ namespace Hedgehog.Client.Launcher
             // dialog.
             if (credentialStrategy == LoginCredentialStrategy.CommandLineArg)
             {
-                var loginOk = await loginViewModel.TryLoginAsync();
-                if (loginOk)
+                if (await loginViewModel.TryLoginAsync())
                 {
                     return VerifyAutomatedLogin(loginViewModel, targetServerVMs, targetServerVM);
                 }
             }
             if (credentialStrategy == LoginCredentialStrategy.EntraId)
             {
-                var loginOk = await loginViewModel.TryEntraIdLoginAsync(_appSettings.DataFolder(targetServer.DatabaseInstanceID), targetServerVM.EntraClientId, targetServerVM.EntraTenantId);
-                if (loginOk)
+                if (await loginViewModel.TryEntraIdLoginAsync(_appSettings.DataFolder(targetServer.DatabaseInstanceID), targetServerVM.EntraClientId, targetServerVM.EntraTenantId))
                 {
                     loginViewModel.UserName = Environment.UserName;
                     return VerifyAutomatedLogin(loginViewModel, targetServerVMs, targetServerVM);
@@ -375,8 +370,7 @@ namespace Hedgehog.Client.Launcher
             }
             if (credentialStrategy != LoginCredentialStrategy.CommandLineArg && !_appSettings.DEBUG_SkipLoginWithWindowsCredentials)
             {
-                var loginOk = await loginViewModel.TryWindowsAuthLoginAsync();
-                if (loginOk)
+                if (await loginViewModel.TryWindowsAuthLoginAsync())
                 {
                     loginViewModel.UserName = Environment.UserName;
                     return VerifyAutomatedLogin(loginViewModel, targetServerVMs, targetServerVM);
@@ -394,7 +388,7 @@ namespace Hedgehog.Client.Launcher
         /// Returns true when the management dialog is needed, meaning no remembered server or one
         /// that does not answer the availability check.
         /// </summary>
-        private async Task<bool> ShowTargetServersDialog(TargetServerVM targetServerVM)
+        private async Task<bool> ShouldShowTargetServersDialog(TargetServerVM targetServerVM)
         {
             if (targetServerVM == null)
             {
@@ -678,32 +672,32 @@ namespace Hedgehog.Client.Launcher
                 dialog.MainInstructionText = Strings.PHR_CANNOTUPDATECLIENTAPPLICATION_052B_fx0000;
                 // The server name text is built once and inserted into each status-specific
                 // message below.
-                var s = _appSettings.APP_CleanProductNameEx + " server";
+                var serverName = _appSettings.APP_CleanProductNameEx + " server";
                 switch (wex.Status)
                 {
                     case WebExceptionStatus.NameResolutionFailure:
                         dialog.SecondaryInstructionText = Strings.PHR_DNSLOOKUPOFHOSTNAMEFAILED_1A19_fx0000;
                         break;
                     case WebExceptionStatus.ConnectFailure:
-                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_ACTIVELYREFUSEDCONNECTION_19E4_fx0000", s);
+                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_ACTIVELYREFUSEDCONNECTION_19E4_fx0000", serverName);
                         break;
                     case WebExceptionStatus.ReceiveFailure:
-                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_RESPONSEFROMWASINCOMPLETE_1ABA_fx0000", s);
+                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_RESPONSEFROMWASINCOMPLETE_1ABA_fx0000", serverName);
                         break;
                     case WebExceptionStatus.SendFailure:
-                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_COMPLETEREQUESTCOULDNOTBE_01CB_fx0000", s);
+                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_COMPLETEREQUESTCOULDNOTBE_01CB_fx0000", serverName);
                         break;
                     case WebExceptionStatus.ConnectionClosed:
-                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_CONNECTIONTOWASCLOSEDPREMATURELY_1A06_fx0000", s);
+                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_CONNECTIONTOWASCLOSEDPREMATURELY_1A06_fx0000", serverName);
                         break;
                     case WebExceptionStatus.TrustFailure:
-                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_CERTIFICATEPRESENTEDBYISNOT_19FD_fx0000", s);
+                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_CERTIFICATEPRESENTEDBYISNOT_19FD_fx0000", serverName);
                         break;
                     case WebExceptionStatus.SecureChannelFailure:
-                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("GEN_ERROROCCURREDWHILESETTINGUPTLSSSL_0000_fx0000", s);
+                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("GEN_ERROROCCURREDWHILESETTINGUPTLSSSL_0000_fx0000", serverName);
                         break;
                     case WebExceptionStatus.Timeout:
-                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_ATDIDNOTRESPOND_19E5_fx0000", s);
+                        dialog.SecondaryInstructionText = Hedgehog.Resources.ResourceManager.GetString("PHR_ATDIDNOTRESPOND_19E5_fx0000", serverName);
                         break;
                     case WebExceptionStatus.ProxyNameResolutionFailure:
                         dialog.SecondaryInstructionText = Strings.PHR_DNSLOOKUPOFWEBPROXYHOST_1A1A_fx0000;

@@ -15,7 +15,7 @@ namespace Hedgehog.Client.Launcher
     {
         public const string  WEBAPI_RoutePrefix = "api/";
         public const string  WEBAPI_Version = "v0/";
-        public AppSettings(NameValueCollection _appConfigSettings)
+        public AppSettings(NameValueCollection appConfigSettings)
         {
             var versionInfo = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
             APP_Name = versionInfo.Comments;
@@ -29,22 +29,22 @@ namespace Hedgehog.Client.Launcher
             // Keeps letters only (with the same A-z range), so the product name becomes one folder
             // segment.
             APP_CleanProductNameEx = Regex.Replace(versionInfo.ProductName, @"[^A-z]", ""); 
-            CFG_BaseAddress = _appConfigSettings["CFG_BaseAddress"];
-            CFG_ApiBaseAddress = _appConfigSettings["WebApiClient_BaseAddress"];
+            CFG_BaseAddress = appConfigSettings["CFG_BaseAddress"];
+            CFG_ApiBaseAddress = appConfigSettings["WebApiClient_BaseAddress"];
             // Falls back to "v0/" when the key is absent, but an empty value is kept as empty.
-            CFG_ApiVersion = _appConfigSettings["WebApiClient_ApiVersion"] ?? WEBAPI_Version;
+            CFG_ApiVersion = appConfigSettings["WebApiClient_ApiVersion"] ?? WEBAPI_Version;
 
             // Unparsable or missing values give a ten second timeout.
-            CFG_NetworkTimeout =  ToTimeSpan(_appConfigSettings["CFG_NetworkTimeout"], defaultHours: 0, defaultMins: 0, defaultSecs: 10);
+            CFG_NetworkTimeout =  ToTimeSpan(appConfigSettings["CFG_NetworkTimeout"], defaultHours: 0, defaultMins: 0, defaultSecs: 10);
 
             // Only the text "true", in any case, enables this; a missing key counts as false.
-            CFG_AllowMultipleTargetServers =(_appConfigSettings["CFG_AllowMultipleTargetServers"]??"nope").ToLower()=="true";
+            CFG_AllowMultipleTargetServers =(appConfigSettings["CFG_AllowMultipleTargetServers"]??"nope").ToLower()=="true";
 
-            InstalledNamedBaseAddress1 = _appConfigSettings["InstalledNamedBaseAddress1"];
-            InstalledNamedBaseAddress2 = _appConfigSettings["InstalledNamedBaseAddress2"];
-            InstalledNamedBaseAddress3 = _appConfigSettings["InstalledNamedBaseAddress3"];
+            InstalledNamedBaseAddress1 = appConfigSettings["InstalledNamedBaseAddress1"];
+            InstalledNamedBaseAddress2 = appConfigSettings["InstalledNamedBaseAddress2"];
+            InstalledNamedBaseAddress3 = appConfigSettings["InstalledNamedBaseAddress3"];
 
-            TargetDirectory = _appConfigSettings["TargetDirectory"];
+            TargetDirectory = appConfigSettings["TargetDirectory"];
         }
 
         public string APP_Name { get; }

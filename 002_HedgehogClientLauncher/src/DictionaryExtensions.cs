@@ -7,9 +7,9 @@ namespace Hedgehog.Client.Launcher
         /// <summary>
         /// A missing key gives null; a null dictionary or key throws.
         /// </summary>
-        public static string GetValueOrNull(this Dictionary<string, string> settings, string Key)
+        public static string GetValueOrNull(this Dictionary<string, string> settings, string key)
         {
-            if (settings.TryGetValue(Key, out string value))
+            if (settings.TryGetValue(key, out string value))
             {
                 return value;
             }

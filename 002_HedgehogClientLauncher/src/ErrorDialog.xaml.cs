@@ -92,8 +92,7 @@ namespace Hedgehog.Client.Launcher
                 OverwritePrompt = true,
                 Filter = "Text Documents (.txt)|*.txt|All Files|*.*"
             };
-            var result = dialog.ShowDialog(this);
-            if (result != true) return;
+            if (dialog.ShowDialog(this) != true) return;
             try
             {
                 using (var tw = new StreamWriter(dialog.OpenFile()))

@@ -16,11 +16,11 @@ namespace Hedgehog.Client.Launcher
 
         private string _languageCode;
 
-        public HedgehogHttpClientFactory(Uri serverApiBaseUri, IIdentity currentUserIdentity, TimeSpan LongRunningTimeout)
+        public HedgehogHttpClientFactory(Uri serverApiBaseUri, IIdentity currentUserIdentity, TimeSpan longRunningTimeout)
         {
             ServerApiBaseUri = serverApiBaseUri;
             CurrentUserIdentity = currentUserIdentity;
-            this.LongRunningTimeout = LongRunningTimeout;
+            LongRunningTimeout = longRunningTimeout;
         }
         public Uri ServerApiBaseUri { get; set; }
 

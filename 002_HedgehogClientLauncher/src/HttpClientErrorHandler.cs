@@ -15,7 +15,7 @@ namespace Hedgehog.Client.Launcher
     /// Extension for task-returning HttpClient calls: it returns quietly on success and otherwise
     /// hands the failure to the error handler.
     /// </summary>
-    public static class HttpClientErrorHandlerExtenstions
+    public static class HttpClientErrorHandlerExtensions
     {
         /// <summary>
         /// This is an extension method that is intended only to be used with task returning overloads of the http client extension methods.

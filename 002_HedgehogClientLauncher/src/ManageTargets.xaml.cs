@@ -52,7 +52,7 @@ namespace Hedgehog.Client.Launcher
             if(MessageBox.Show(this, "Are you sure", "REMOVE SERVER", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
             {
                 this._manageTargetsVM.Remove((sender as Button).DataContext as TargetServerVM);
-            };
+            }
         }
     }
 }

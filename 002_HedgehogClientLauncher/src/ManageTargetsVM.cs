@@ -129,8 +129,7 @@ namespace Hedgehog.Client.Launcher
 
         async Task<List<SupportedCultureDto>> SetupLanguages(TargetServerVM targetServerVm)
         {
-            var supportedCultures = await _targetServerService.GetAgencySupportedCulturesAsync(targetServerVm.BaseAddress);
-            return supportedCultures;
+            return await _targetServerService.GetAgencySupportedCulturesAsync(targetServerVm.BaseAddress);
         }
 
 
@@ -156,12 +155,12 @@ namespace Hedgehog.Client.Launcher
         /// </summary>
         public async Task<bool> RunAsync(TargetServerVM targetServerVM)
         {
-            bool IsOk = true;
+            bool isOk = true;
             if (targetServerVM.Status != TargetServerStatus.Online)
             {
-                IsOk = TargetServerNotAvailableDialog(targetServerVM);
+                isOk = TargetServerNotAvailableDialog(targetServerVM);
             }
-            if (IsOk)
+            if (isOk)
             {
                 TargetServerVmResult = targetServerVM;
                 TargetServerVmResult.LanguageCode = targetServerVM.SelectedCulture?.LangCode;
@@ -184,8 +183,7 @@ namespace Hedgehog.Client.Launcher
                 SecondaryInstructionText = targetServerVM.FriendlyName + " / " + targetServerVM.BaseAddress
             };
 
-            var result = dialog.Show(Application.Current.Windows.OfType<Window>().SingleOrDefault(x => x.IsActive), msg) == true;
-          return result;
+            return dialog.Show(Application.Current.Windows.OfType<Window>().SingleOrDefault(x => x.IsActive), msg) == true;
         }
 
         /// <summary>

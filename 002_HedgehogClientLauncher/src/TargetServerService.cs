@@ -158,8 +158,7 @@ namespace Hedgehog.Client.Launcher
         /// </summary>
         public async Task<TargetServerStatus> GetTargetServerStatusAsync(string baseAddress)
         {
-            TargetServerStatus targetServerStatus = await GetTargetServerStatusAsync(GetApiUri(baseAddress));
-            return targetServerStatus;
+            return await GetTargetServerStatusAsync(GetApiUri(baseAddress));
         }
 
         public async Task<TargetServerStatus> GetTargetServerStatusAsync(Uri apiUri)
@@ -196,8 +195,7 @@ namespace Hedgehog.Client.Launcher
             {
                 var response = await httpClient.GetAsync("i18n/supportedcultures", cancellationToken);
                 response.EnsureSuccessStatusCode();
-                var supportedCultures = await response.Content.ReadAsAsync<List<SupportedCultureDto>>(cancellationToken);
-                return supportedCultures;
+                return await response.Content.ReadAsAsync<List<SupportedCultureDto>>(cancellationToken);
             }
             catch
             {
@@ -222,33 +220,33 @@ namespace Hedgehog.Client.Launcher
         {
             var targetServerVMs = new List<TargetServerVM>();
 
-            string[] ConnectionInfo = null;
+            string[] connectionInfo = null;
 
             if (_appSettings.InstalledNamedBaseAddress1.IsEmpty() == false)
             {
-                ConnectionInfo = _appSettings.InstalledNamedBaseAddress1.Split('|');
-                targetServerVMs.Add(new TargetServerVM(_appSettings) { BaseAddress  = ConnectionInfo.Last(), 
-                                                                         FriendlyName = (ConnectionInfo.Length > 1 ? ConnectionInfo.First() : "Hedgehog Server 01")
+                connectionInfo = _appSettings.InstalledNamedBaseAddress1.Split('|');
+                targetServerVMs.Add(new TargetServerVM(_appSettings) { BaseAddress  = connectionInfo.Last(), 
+                                                                         FriendlyName = (connectionInfo.Length > 1 ? connectionInfo.First() : "Hedgehog Server 01")
                 });
             }
 
             if (_appSettings.InstalledNamedBaseAddress2.IsEmpty() == false)
             {
-                ConnectionInfo = _appSettings.InstalledNamedBaseAddress2.Split('|');
+                connectionInfo = _appSettings.InstalledNamedBaseAddress2.Split('|');
                 targetServerVMs.Add(new TargetServerVM(_appSettings)
                 {
-                    BaseAddress  = ConnectionInfo.Last(),
-                    FriendlyName = (ConnectionInfo.Length > 1 ? ConnectionInfo.First() : "Hedgehog Server 02")
+                    BaseAddress  = connectionInfo.Last(),
+                    FriendlyName = (connectionInfo.Length > 1 ? connectionInfo.First() : "Hedgehog Server 02")
                 });
             }
 
             if (_appSettings.InstalledNamedBaseAddress3.IsEmpty() == false)
             {
-                ConnectionInfo = _appSettings.InstalledNamedBaseAddress3.Split('|');
+                connectionInfo = _appSettings.InstalledNamedBaseAddress3.Split('|');
                 targetServerVMs.Add(new TargetServerVM(_appSettings)
                 {
-                    BaseAddress  = ConnectionInfo.Last(),
-                    FriendlyName = (ConnectionInfo.Length > 1 ? ConnectionInfo.First() : "Hedgehog Server 03")
+                    BaseAddress  = connectionInfo.Last(),
+                    FriendlyName = (connectionInfo.Length > 1 ? connectionInfo.First() : "Hedgehog Server 03")
                 });
             }
 
@@ -259,7 +257,7 @@ namespace Hedgehog.Client.Launcher
         {
             try
             {
-                return new Uri(baseAddress + "api/" + _appSettings.CFG_ApiVersion, UriKind.Absolute);
+                return new Uri(baseAddress + AppSettings.WEBAPI_RoutePrefix + _appSettings.CFG_ApiVersion, UriKind.Absolute);
             }
             catch
             {
@@ -270,7 +268,7 @@ namespace Hedgehog.Client.Launcher
         public string? FixupBaseAddress(string? baseAddress)
         {
             // A null argument throws here, before the try block.
-            int endIndex = baseAddress.IndexOf("api/");
+            int endIndex = baseAddress.IndexOf(AppSettings.WEBAPI_RoutePrefix);
             // Only an "api/" found past index 10 is cut off, so a short host name that merely
             // contains "api/" is left alone.
             if (endIndex > 10)  // { "http://az/" } < minimum size and must start at some index > 0)
