@@ -229,11 +229,11 @@ namespace Hedgerow.Controls
 			Justification = "Signature must match callback in PropertyMetadata.")]
 		private static void UpdateGeometries(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs args)
 		{
-			if ((dependencyObject is CircularProgressBar control) && (dependencyObject is CircularProgressBar circProgBar))
+			if (dependencyObject is CircularProgressBar control)
 			{
 				// Radius and StrokeThickness affect both shapes, so both are rebuilt. The two
 				// calculations are independent of each other.
-				circProgBar.RecalculateBorderGeometry();
+				control.RecalculateBorderGeometry();
 				control.RecalculateSegmentGeometry();
 			}
 		}
@@ -380,8 +380,8 @@ namespace Hedgerow.Controls
 					// This mirrors the clockwise case horizontally; only the sign of the x offset
 					// changes.
 					segmentBody = new Point(
-						(this.ActualWidth * 0.5) - (System.Math.Sin(radiansAroundCircle) * Radius),
-						(this.ActualHeight * 0.5) - (System.Math.Cos(radiansAroundCircle) * Radius));
+						(this.ActualWidth * 0.5) - (Math.Sin(radiansAroundCircle) * Radius),
+						(this.ActualHeight * 0.5) - (Math.Cos(radiansAroundCircle) * Radius));
 					break;
 				}
 
@@ -392,8 +392,8 @@ namespace Hedgerow.Controls
 					// uses +Sin and y uses -Cos. At π/2 the head sits at (centre x + Radius,
 					// centre y).
 					segmentBody = new Point(
-						(this.ActualWidth * 0.5) + (System.Math.Sin(radiansAroundCircle) * Radius),
-						(this.ActualHeight * 0.5) - (System.Math.Cos(radiansAroundCircle) * Radius));
+						(this.ActualWidth * 0.5) + (Math.Sin(radiansAroundCircle) * Radius),
+						(this.ActualHeight * 0.5) - (Math.Cos(radiansAroundCircle) * Radius));
 					break;
 				}
 
